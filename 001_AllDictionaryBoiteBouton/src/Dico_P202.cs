@@ -72,8 +72,11 @@ namespace AllDictionaryBoiteBouton
         /// </summary>
         public Trame_IOConfig IOConfig { get; set; }
 
+        public Trame_ConsigneE6 ConsigneE6 { get; set; }
+        public Trame_ConsigneE5 ConsigneE5 { get; set; }
+
         /// <summary>
-        /// Dico_P202 has no ConsigneE5, ConsigneE6 or OscillationADC. Apart from that, its members
+        /// Dico_P202 has no OscillationADC. Apart from that, its members
         /// and default values are the same as Dico_P201.
         /// </summary>
         public Trame_SpeedListe_Nbr SpeedListe_Nbr { get; set; }
@@ -193,6 +196,8 @@ namespace AllDictionaryBoiteBouton
             // Here CourseTotale is set with the homing block. In Dico_P201 it is set after the
             // speed list. Only the order of lines differs.
             CourseTotale = new Trame_CourseTotale(0);
+            ConsigneE5 = new Trame_ConsigneE5(0);
+            ConsigneE6 = new Trame_ConsigneE6(0);
 
 
             SpeedListe_Nbr = new Trame_SpeedListe_Nbr(4);

@@ -391,4 +391,604 @@ namespace AllDictionaryBoiteBouton
             TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
         }
     }
+    public class Trame_DecPente_A11
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 11;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A11()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A11(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A12
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 12;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A12()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A12(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A13
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 13;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A13()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A13(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A14
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 14;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A14()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A14(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A15
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 15;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A15()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A15(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A16
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 16;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A16()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A16(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A17
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 17;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A17()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A17(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A18
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 18;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A18()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A18(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A19
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 19;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A19()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A19(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A20
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 20;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A20()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A20(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A21
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 21;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A21()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A21(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A22
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 22;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A22()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A22(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A23
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 23;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A23()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A23(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A24
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 24;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A24()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A24(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A25
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 25;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A25()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A25(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A26
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 26;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A26()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A26(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A27
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 27;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A27()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A27(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A28
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 28;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A28()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A28(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A29
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 29;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A29()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A29(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
+    public class Trame_DecPente_A30
+    {
+        private FrameHeader myHeader = FrameHeader.WriteFrame;
+        private UInt16 myIndex = 32802;                                    //Index
+        private Byte mySubIndex = 30;                                    //Sub Index
+        [XmlElement("MyDataValue_Tab", DataType = "hexBinary")]
+        public Byte[] MyDataValue_Tab = new Byte[4];
+        public UInt16 MyDataValue_U16 { get; set; }
+        [XmlElement("TrameAll", DataType = "hexBinary")]
+        public Byte[] TrameAll { get; set; }    //CRC count added automaticaly
+        private CRC_Methode MyCRCmethode = new CRC_Methode();
+        public Trame_DecPente_A30()
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = 0;
+            MyDataValue_Tab[3] = 0;
+            MyDataValue_U16 = 0;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+        public Trame_DecPente_A30(UInt16 Value_U16)
+        {
+            MyDataValue_Tab[0] = 0;
+            MyDataValue_Tab[1] = 0;
+            MyDataValue_Tab[2] = BitConverter.GetBytes(Value_U16)[1];
+            MyDataValue_Tab[3] = BitConverter.GetBytes(Value_U16)[0];
+            MyDataValue_U16 = Value_U16;
+            TrameAll = MyCRCmethode.Calcul_CRC(myHeader, myIndex, mySubIndex, MyDataValue_Tab, 8);
+        }
+    }
 }

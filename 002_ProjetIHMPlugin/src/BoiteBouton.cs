@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Communication.IO.Tools;
+using AllDictionaryBoiteBouton;
 using Projet_IHM_Plugin.Properties;
 
 namespace Projet_IHM_Plugin

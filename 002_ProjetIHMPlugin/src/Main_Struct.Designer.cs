@@ -44,6 +44,7 @@ namespace Projet_IHM_Plugin
             this.aideToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.noticeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.compatibilitéToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aProposToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel1 = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.richTextBox1 = new System.Windows.Forms.RichTextBox();
@@ -184,7 +185,8 @@ namespace Projet_IHM_Plugin
             resources.ApplyResources(this.aideToolStripMenuItem, "aideToolStripMenuItem");
             this.aideToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.noticeToolStripMenuItem,
-            this.compatibilitéToolStripMenuItem});
+            this.compatibilitéToolStripMenuItem,
+            this.aProposToolStripMenuItem});
             this.aideToolStripMenuItem.Name = "aideToolStripMenuItem";
             // 
             // noticeToolStripMenuItem
@@ -199,6 +201,12 @@ namespace Projet_IHM_Plugin
             resources.ApplyResources(this.compatibilitéToolStripMenuItem, "compatibilitéToolStripMenuItem");
             this.compatibilitéToolStripMenuItem.Name = "compatibilitéToolStripMenuItem";
             this.compatibilitéToolStripMenuItem.Click += new System.EventHandler(this.compatibilitéToolStripMenuItem_Click);
+            // 
+            // aProposToolStripMenuItem
+            // 
+            resources.ApplyResources(this.aProposToolStripMenuItem, "aProposToolStripMenuItem");
+            this.aProposToolStripMenuItem.Name = "aProposToolStripMenuItem";
+            this.aProposToolStripMenuItem.Click += new System.EventHandler(this.àProposDeSelvitoInterfaceToolStripMenuItem_Click);
             // 
             // panel1
             // 
@@ -324,5 +332,6 @@ namespace Projet_IHM_Plugin
         private System.Windows.Forms.ToolStripMenuItem boiteABoutonToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem noticeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem compatibilitéToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aProposToolStripMenuItem;
     }
 }

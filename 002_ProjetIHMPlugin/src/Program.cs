@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
 using PluginInterface;
+using Host;
 
 namespace Projet_IHM_Plugin
 {
