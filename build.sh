@@ -6,9 +6,10 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build Projet_IHM_Plugin.slnx -nologo -v q
-gcc -shared -fPIC -O2 -o out/libptyserial.so stubs/motor/ptyserial.c -ldl
-export LD_PRELOAD="$PWD/out/libptyserial.so" MONO_IOMAP=all
+OUT="${OutRoot:-$PWD/out/}"
+gcc -shared -fPIC -O2 -o "$OUT/libptyserial.so" stubs/motor/ptyserial.c -ldl
+export LD_PRELOAD="$OUT/libptyserial.so" MONO_IOMAP=all
 case "$1" in
-  test) xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo ;;
-  run) cd out && exec mono Projet_IHM_Plugin.exe ;;
+  test) xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo "${@:2}" ;;
+  run) cd "$OUT" && exec mono Projet_IHM_Plugin.exe ;;
 esac

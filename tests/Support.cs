@@ -17,7 +17,7 @@ namespace Tests
     public static class Repo
     {
         public static readonly string Root = FindRoot();
-        public static readonly string Out = Path.Combine(Root, "out");
+        public static readonly string Out = Environment.GetEnvironmentVariable("OutRoot") ?? Path.Combine(Root, "out");
 
         static string FindRoot()
         {
@@ -47,7 +47,7 @@ namespace Tests
     /// </summary>
     public sealed class MotorStandIn : IDisposable
     {
-        public const string Link = "/dev/ttyUSB7";
+        public static readonly string Link = Environment.GetEnvironmentVariable("MOTOR_LINK") ?? "/dev/ttyUSB7";
         readonly Process proc;
         readonly string log = Path.GetTempFileName();
 
