@@ -8,8 +8,19 @@ cd "$(dirname "$0")"
 dotnet build Projet_IHM_Plugin.slnx -nologo -v q
 OUT="${OutRoot:-$PWD/out/}"
 gcc -shared -fPIC -O2 -o "$OUT/libptyserial.so" stubs/motor/ptyserial.c -ldl
-export LD_PRELOAD="$OUT/libptyserial.so" MONO_IOMAP=all
+export LD_PRELOAD="$OUT/libptyserial.so" MONO_IOMAP=all REPO_ROOT="$PWD"
 case "$1" in
-  test) xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo "${@:2}" ;;
+  test)
+    # The program looks for Application.StartupPath/Plugins, which under the test host is the
+    # SDK's test host folder: in a private mount namespace (when the machine allows one) out's
+    # Plugins is mounted there, else the tests link it (tests/Support.cs, Repo.LinkPlugins).
+    HOST="$(dirname "$(readlink -f "$(command -v dotnet)")")/sdk/$(dotnet --version)/TestHostNetFramework"
+    RUN=(xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo "${@:2}")
+    if unshare -m --propagation private true 2>/dev/null; then
+      mkdir -p "$HOST/Plugins"
+      PLUGINS_MOUNTED=1 unshare -m --propagation private sh -c 'mount --bind "$0/Plugins" "$1/Plugins" && shift && exec "$@"' "$OUT" "$HOST" "${RUN[@]}"
+    else
+      "${RUN[@]}"
+    fi ;;
   run) cd "$OUT" && exec mono Projet_IHM_Plugin.exe ;;
 esac

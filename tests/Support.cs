@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -21,11 +23,36 @@ namespace Tests
 
         static string FindRoot()
         {
-            string d = AppDomain.CurrentDomain.BaseDirectory;
+            string d = Environment.GetEnvironmentVariable("REPO_ROOT") ?? AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(d, "Projet_IHM_Plugin.slnx")))
                 d = Path.GetDirectoryName(d);
             return d;
         }
+
+        /// <summary>
+        /// The program looks for its plug-ins in Application.StartupPath\Plugins, which under the
+        /// test host is the host's folder: link it to the built out/Plugins.
+        /// </summary>
+        public static void LinkPlugins()
+        {
+            if (Environment.GetEnvironmentVariable("PLUGINS_MOUNTED") == "1")
+                return;
+            // One test run at a time owns that link (several checkouts may test on one machine):
+            // the lock is held until the test process ends.
+            if (lockFd == 0)
+            {
+                lockFd = open("/tmp/plugins-link.lock", 0x42, 0x1B6);
+                flock(lockFd, 2);
+            }
+            string link = Path.Combine(Application.StartupPath, "Plugins");
+            Process.Start("ln", "-sfn " + Path.Combine(Out, "Plugins") + " " + link).WaitForExit();
+        }
+
+        static int lockFd;
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int open(string path, int flags, int mode);
+        [System.Runtime.InteropServices.DllImport("libc")]
+        static extern int flock(int fd, int operation);
 
         /// <summary>
         /// Pumps the message loop for the given time so forms, timers and handlers run.
@@ -74,5 +101,45 @@ namespace Tests
             File.Delete(Link);
             File.Delete(log);
         }
+    }
+
+    /// <summary>
+    /// Answers the message boxes and file dialogs the program opens while a test runs.
+    /// </summary>
+    public static class Dialogs
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        /// <summary>
+        /// Runs an action that may open message boxes or a save dialog: each message box is closed
+        /// (its text kept), the save dialog gets the given file name and is confirmed.
+        /// </summary>
+        public static List<string> Answer(Action action, string saveAs = null)
+        {
+            List<string> messages = new List<string>();
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                        f.Close();
+                    }
+                    else if (f.GetType().Name == "DialogForm" && f.Visible)
+                    {
+                        FileDialog d = (FileDialog)f.GetType().GetField("owner", Any).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = saveAs;
+                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(d, new object[] { null, EventArgs.Empty });
+                    }
+                }
+            };
+            t.Start();
+            try { action(); }
+            finally { t.Dispose(); }
+            return messages;
+        }
+
     }
 }

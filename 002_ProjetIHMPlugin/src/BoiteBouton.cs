@@ -493,7 +493,7 @@ namespace Projet_IHM_Plugin
 			}
 			if (ModedeFonctionnement == "V104")
 			{
-				byte[] send11 = new byte[2] { 32, 19 };
+				byte[] send11 = new byte[2] { 32, 20 };
 				byte[] dATA4 = new byte[4];
 				byte[] sendRead4 = new byte[10];
 				sendRead4 = SendGet(32, send11, 0, dATA4, 10, 11);
@@ -501,7 +501,7 @@ namespace Projet_IHM_Plugin
 				borneVitesseMin = sendRead4;
 				numericUpDown6B.Minimum = borneVitesseMin[7] + 256 * borneVitesseMin[6] + 256 * borneVitesseMin[5] + 4096 * borneVitesseMin[4];
 				numericUpDown6.Minimum = borneVitesseMin[7] + 256 * borneVitesseMin[6] + 256 * borneVitesseMin[5] + 4096 * borneVitesseMin[4];
-				byte[] send12 = new byte[2] { 32, 20 };
+				byte[] send12 = new byte[2] { 32, 19 };
 				dATA4 = new byte[4];
 				sendRead4 = new byte[10];
 				sendRead4 = SendGet(32, send12, 0, dATA4, 10, 11);

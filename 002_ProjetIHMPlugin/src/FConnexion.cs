@@ -44,8 +44,8 @@ namespace Projet_IHM_Plugin
         /// </summary>
         public static event EventHandler RecupInfo
         {
-            add { _recupInfo += new EventHandler(value); }
-            remove { _recupInfo -= new EventHandler(value); }
+            add { _recupInfo += value; }
+            remove { _recupInfo -= value; }
         }
 
         CultureInfo Cu;
@@ -185,6 +185,7 @@ namespace Projet_IHM_Plugin
                 // Shows the fixed rate used by the probe and by SP1.
                 comboBox2.Text = "115200";
                 MessageBox.Show(msg, caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                New_Hard = Main_Struct.VersionHard;
                 try
                 {
                     // With no subscribers _recupInfo is null and this call throws; the empty catch

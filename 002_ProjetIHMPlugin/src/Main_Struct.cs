@@ -1108,7 +1108,7 @@ namespace Projet_IHM_Plugin
             MonSave.Filter = "xml files (*.xml)|*.xml";
             MonSave.FilterIndex = 1;
             MonSave.RestoreDirectory = true;
-            Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+            try { Thread.CurrentThread.SetApartmentState(ApartmentState.STA); } catch (ThreadStateException) { }
 
             if (MonSave.ShowDialog() ==
               DialogResult.OK)

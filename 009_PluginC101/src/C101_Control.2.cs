@@ -5,7 +5,7 @@ using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 using Communication.IO.Tools;
-using Localization.ES;
+using AllDictionaryBoiteBouton;
 using Projet_IHM_Plugin;
 using System.Xml.Serialization;
 using Plugin_C101.Properties;
@@ -201,9 +201,9 @@ namespace Plugin_C101 {
 
 			int				i;
 			for (i = 0; i < this.NbMaxData; i++) {
-				hz = this.MyDoubleTab[1,i];
+				hz = this.MyDoubleTab[0,i];
 				hz2 = this.MyDoubleTab[2,i];
-				Volts = this.MyDoubleTab[0,i];
+				Volts = this.MyDoubleTab[1,i];
 
 				list1.Add(x[i], hz);
 				list2.Add(x[i], hz2);
@@ -765,7 +765,14 @@ namespace Plugin_C101 {
 		private void button_Stop_Click(object sender, EventArgs e) {
 			if (PortComG != null) {
 				flagCom = true;
+				// timer1 closes SPTest after each poll: the port is opened for the stop frame.
+				try {
+					SPTest.PortName = PortComG;
+					SPTest.Open();
+				} catch {
+				}
 				this.Stop_Fast(0x04);
+				SPTest.Close();
 				switch (this.LangChoose) {
 					case "fr":
 						MessageBox.Show("Vous venez d'effectué un arrêt d'urgence un OFF/ON sur l'alimentation est nécessaire pour redémarrer le moteur.",

@@ -4,9 +4,7 @@ using System.IO;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Configue;
 using PluginInterface;
-using Monitoring;
 using ZedGraph;
 
 namespace Plugin_C101
@@ -85,7 +83,7 @@ namespace Plugin_C101
             saveFileDialog1.FilterIndex = 1 ;
             saveFileDialog1.RestoreDirectory = true ;
             //Evite l'erreur oleview, avec Net Framework 4.0
-            System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA);
+            try { System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA); } catch (System.Threading.ThreadStateException) { }
 
             // Nothing is written unless the user confirms with OK. Cancel or closing the dialog
             // leaves any existing file untouched.
@@ -96,18 +94,18 @@ namespace Plugin_C101
                 if ((myStream = saveFileDialog1.OpenFile()) != null)
                     {
                         StreamWriter sw = new StreamWriter(myStream);
-                        // Column order is time, torque, real speed, speed setpoint. Every field,
+                        // Column order is time, real speed, torque, current. Every field,
                         // the last one included, ends with ';', so data lines and the header split
                         // into the same number of fields.
-                        sw.WriteLine("Time (ms); Motor Torque (mN.m); Real Speed (rpm); Speed Setpoint (rpm);") ;
+                        sw.WriteLine("Time (ms); Real Speed (rpm); Motor Torque (mN.m); Motor Current;") ;
                         // Exactly NbMaxData rows are written, whatever has been captured. xi and
                         // the second dimension of MyDoubleTab must each hold at least NbMaxData
                         // entries, or indexing throws IndexOutOfRangeException partway through the
                         // file. With NbMaxData = 3 the file has 4 lines.
                         for (int t = 0 ; t<NbMaxData ; t++)
                         {
-                            // Row 0 of MyDoubleTab is torque, row 1 is real speed and row 2 is the
-                            // speed setpoint, matching the header. ToString uses the current
+                            // Row 0 of MyDoubleTab is real speed, row 1 is torque and row 2 is the
+                            // current, as Get_PDO1 stores them, matching the header. ToString uses the current
                             // culture, so under a French culture 12.5 is written as "12,5". The
                             // comma is still unambiguous because ';' is the field separator.
                             string Lestr =  xi[t].ToString() + ";" + MyDoubleTab[0, t].ToString() + ";" + MyDoubleTab[1, t].ToString() + ";" 
@@ -428,9 +426,7 @@ namespace Plugin_C101
                         case "de":
                             msg = "Menü-Feld Fehlermeldung :\nKonfiguration der Aktionen im Fall von bestimmten Fehlern";
                             break;
-                        // This case tests "sp", not "es". With LangChoose set to "es", no case
-                        // here matches and msg stays null.
-                        case "sp":
+                        case "es":
                             msg = "";
                             break;
                         case "ar":

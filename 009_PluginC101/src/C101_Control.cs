@@ -8,6 +8,7 @@ using Projet_IHM_Plugin;
 using System.IO;
 using System.Threading;
 using Plugin_C101;
+using AllDictionaryBoiteBouton;
 
 namespace Plugin_C101
 {
@@ -452,6 +453,7 @@ namespace Plugin_C101
             flagCom = false;
             PortComG = FConnexion.NamePort;
             NewHard = FConnexion.New_Hard;
+            timer1.Start();
         }
 
         /// <summary>
@@ -571,8 +573,8 @@ namespace Plugin_C101
 
             // OUT1 and OUT2 are shown with the PWM image and OUT3 and OUT4 with the TOR image; all
             // six inputs use the TOR image.
-            Image_OUT = new Bitmap[4] { Plugin_C101.Properties.Resources.INOUT_PWM, Plugin_C101.Properties.Resources.INOUT_PWM, Plugin_C101.Properties.Resources.INOUT_TOR, Plugin_C101.Properties.Resources.INOUT_TOR };
-            Image_IN = new Bitmap[6] { Plugin_C101.Properties.Resources.INOUT_TOR, Plugin_C101.Properties.Resources.INOUT_TOR, Plugin_C101.Properties.Resources.INOUT_TOR, Plugin_C101.Properties.Resources.INOUT_TOR, Plugin_C101.Properties.Resources.INOUT_TOR, Plugin_C101.Properties.Resources.INOUT_TOR };
+            Image_OUT = new Bitmap[4] { global::Plugin_C101.Properties.Resources.INOUT_PWM, global::Plugin_C101.Properties.Resources.INOUT_PWM, global::Plugin_C101.Properties.Resources.INOUT_TOR, global::Plugin_C101.Properties.Resources.INOUT_TOR };
+            Image_IN = new Bitmap[6] { global::Plugin_C101.Properties.Resources.INOUT_TOR, global::Plugin_C101.Properties.Resources.INOUT_TOR, global::Plugin_C101.Properties.Resources.INOUT_TOR, global::Plugin_C101.Properties.Resources.INOUT_TOR, global::Plugin_C101.Properties.Resources.INOUT_TOR, global::Plugin_C101.Properties.Resources.INOUT_TOR };
 
             //Afficher les entré sorties à la fin de la config
 

@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing;
 using System.Resources;
-using ES;
+using AllDictionaryBoiteBouton;
 using System.Threading;
 
 
 
-using MiniLib.System.Timers;
-using Communication.IO.Ports;
 using Communication.IO.Tools;
 using ZedGraph;
 
@@ -26,13 +24,13 @@ namespace Plugin_P101
         public void InitConfig(object[] array1)
         {
             //fichier xml
-            Projet_IHM_Plugin.Dico_P101 dicoRegP101 = new Projet_IHM_Plugin.Dico_P101();
+            Dico_P101 dicoRegP101 = new Dico_P101();
 
 
             //Lecture config xml
-            XmlSerializer mySerializer = new XmlSerializer(typeof(Projet_IHM_Plugin.Dico_P101));
+            XmlSerializer mySerializer = new XmlSerializer(typeof(Dico_P101));
             StreamReader Reader = new StreamReader((string)array1[0]);
-            dicoRegP101 = mySerializer.Deserialize(Reader) as Projet_IHM_Plugin.Dico_P101;
+            dicoRegP101 = mySerializer.Deserialize(Reader) as Dico_P101;
 
             maskedTextBox_NameProj.Text = dicoRegP101.ProjectName.MyDataValue_CharTab;
 

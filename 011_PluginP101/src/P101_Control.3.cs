@@ -5,6 +5,7 @@ using System.IO;
 using System.Xml.Serialization;
 
 using Projet_IHM_Plugin;
+using AllDictionaryBoiteBouton;
 using ZedGraph;
 using System.Drawing;
 
@@ -190,12 +191,12 @@ namespace Plugin_P101
             Int16 DoutRate = BitConverter.ToInt16(ValueByteTable, 0);
 
 
-            // Rows of MyDoubleTab are 0 speed, 1 actual position, 2 setpoint and 3 torque. k must
-            // stay below the array's second dimension.
-            MyDoubleTab[0, k] = ValueByteVitesse;
-            MyDoubleTab[1, k] = ValueBytePostReel;
-            MyDoubleTab[2, k] = ValueByteConsigne;
-            MyDoubleTab[3, k] = ValueByteCouple;
+            // Rows of MyDoubleTab are 0 torque, 1 setpoint, 2 actual position and 3 speed, the order
+            // CreerGraphique and the export read them in. k must stay below the array's second dimension.
+            MyDoubleTab[3, k] = ValueByteVitesse;
+            MyDoubleTab[2, k] = ValueBytePostReel;
+            MyDoubleTab[1, k] = ValueByteConsigne;
+            MyDoubleTab[0, k] = ValueByteCouple;
         }
 
 
@@ -302,7 +303,7 @@ namespace Plugin_P101
                 {
 
                     StreamWriter write_file = new StreamWriter(myStream);
-                    write_file.WriteLine("Time (ms); Motor Torque (mN.m); Position Setpoint (Pulses); Real Setpoint (Pulses); Real Speed (rpm)");
+                    write_file.WriteLine("Time (ms); Motor Torque (mN.m); Position Setpoint (Pulses); Real Position (Pulses); Real Speed (rpm)");
                     // Writes one semicolon-separated line per sample, with a trailing semicolon.
                     // The doubles are formatted with the current culture.
                     for (int i = 0; i < NbMaxData; i++)

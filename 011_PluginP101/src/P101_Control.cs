@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Globalization;
 using System.Resources;
 using Projet_IHM_Plugin;
+using AllDictionaryBoiteBouton;
 using ZedGraph;
 using Monitoring_ES;
 

@@ -4,13 +4,9 @@ using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 using ZedGraph;
-using MonitoringES.IO;
-using Communication.IO;
 using Projet_IHM_Plugin;
-using Plugin_ES;
 using Configue_ES;
-using SelleTraSoft;
-using DataSelleTra_Library;
+using AllDictionaryBoiteBouton;
 using Plugin_P111.Properties;
 
 using System.IO;
@@ -304,21 +300,21 @@ namespace Plugin_P111
         private void EntreesE5_UpdateAffichage(bool E5_10V, bool E5_5V, bool E5_pwm)
         {
             if (E5_10V)
-                EntreesE5_Affichage("10V", "0V", Plugin_P111.Properties.Resources.INOUT_ANA);
+                EntreesE5_Affichage("10V", "0V", global::Plugin_P111.Properties.Resources.INOUT_ANA);
             if (E5_5V)
-                EntreesE5_Affichage("5V", "0V", Plugin_P111.Properties.Resources.INOUT_ANA);
+                EntreesE5_Affichage("5V", "0V", global::Plugin_P111.Properties.Resources.INOUT_ANA);
             if (E5_pwm)
-                EntreesE5_Affichage("100%", "0%", Plugin_P111.Properties.Resources.INOUT_PWM);
+                EntreesE5_Affichage("100%", "0%", global::Plugin_P111.Properties.Resources.INOUT_PWM);
         }
 
         private void EntreesE6_UpdateAffichage(bool E6_10V, bool E6_5V, bool E6_pwm)
         {
             if (E6_10V)
-                EntreesE6_Affichage("10V", "0V", Plugin_P111.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("10V", "0V", global::Plugin_P111.Properties.Resources.INOUT_ANA);
             if (E6_5V)
-                EntreesE6_Affichage("5V", "0V", Plugin_P111.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("5V", "0V", global::Plugin_P111.Properties.Resources.INOUT_ANA);
             if (E6_pwm)
-                EntreesE6_Affichage("100%", "0%", Plugin_P111.Properties.Resources.INOUT_PWM);
+                EntreesE6_Affichage("100%", "0%", global::Plugin_P111.Properties.Resources.INOUT_PWM);
         }
 
         /// <summary>
@@ -473,8 +469,8 @@ namespace Plugin_P111
         {
             try
             {
-                // flagCom blocks any new port name and any reopen attempt. It is cleared only when
-                // the user picks Retry in one of the error dialogs.
+                // flagCom blocks any new port name and any reopen attempt. It is cleared when the
+                // user picks Retry in one of the error dialogs and at the end of each load.
                 if (PortComG != null && !flagCom)
                 {
                     SPTest.PortName = PortComG;

@@ -372,7 +372,8 @@ namespace Plugin_P111
             // The save dialog is a COM dialog and needs a single-threaded apartment; this call
             // only takes effect before the thread has started, so the thread running this handler
             // must already be STA for ShowDialog to work.
-            System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA);
+            // Mono refuses it on a running thread.
+            try { System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA); } catch (System.Threading.ThreadStateException) { }
 
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -381,9 +382,9 @@ namespace Plugin_P111
                 {
                     StreamWriter sw = new StreamWriter(myStream);
                     // The header order matches the columns written below: time from xi, then rows
-                    // 0, 1 and 2 of MyDoubleTab as torque, real speed and setpoint speed. Each
+                    // 0, 1 and 2 of MyDoubleTab as torque, real speed and position setpoint. Each
                     // line ends with a trailing ';'.
-                    sw.WriteLine("Time (ms); Motor Torque (mN.m); Real Speed (rpm); Speed Setpoint (rpm);");
+                    sw.WriteLine("Time (ms); Motor Torque (mN.m); Real Speed (rpm); Position Setpoint (pulses);");
                     // All NbMaxData entries are written, whether filled or not. xi and MyDoubleTab
                     // must each hold at least NbMaxData columns, or the indexing throws.
                     for (int i = 0; i < NbMaxData; i++)
@@ -415,7 +416,11 @@ namespace Plugin_P111
                 flagCom = true;
                 // The message tells the user that the motor needs a power cycle or a program
                 // reload after this stop.
+                // SendGet writes only on an open port, and monitoring keeps SPTest open only
+                // during a tick, so the stop opens it for its frame.
+                try { SPTest.PortName = PortComG; SPTest.Open(); } catch { }
                 Stop_Fast(4);
+                try { SPTest.Close(); } catch { }
                 // message box stop fast
                 switch (LangChoose)
                 {

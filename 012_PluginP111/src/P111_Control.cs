@@ -12,14 +12,9 @@ using System.Xml.Serialization;
 
 using PluginInterface;
 using Configue_ES;
-using Configue_IHM;
 using Monitoring_ES;
-using DataMonitoring_IHM;
 using Projet_IHM_Plugin;
-using GestionFichier;
-using Device_Command_IHM;
-using Command_Device_IHM;
-using Language_File_IHM;
+using AllDictionaryBoiteBouton;
 
 #endregion
 namespace Plugin_P111
@@ -313,7 +308,7 @@ namespace Plugin_P111
                 case "type9":
                     // Type 9 uses the pulse width instead of the PWM/torque pair used by types 7
                     // and 8.
-                    Serialize.OutLargeurTopCodeur = new Projet_IHM_Plugin.Trame_OutLargeurTopCodeur((ushort)numericUpD_T9S1PulseLarg.Value);
+                    Serialize.OutLargeurTopCodeur = new Trame_OutLargeurTopCodeur((ushort)numericUpD_T9S1PulseLarg.Value);
                     break;
             }
             #endregion
@@ -564,6 +559,7 @@ namespace Plugin_P111
 
             // Stop is enabled again only here, after the transfer and the file write.
             button_Stop.Enabled = true;
+            flagCom = false;
 
             // Success needs both the full transfer and no error flagged during it.
             if (isAppRunning && ErrorLoad == false)

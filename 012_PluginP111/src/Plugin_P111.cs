@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.Reflection;
 
 
-using SELLETRA_Soft;
 
 using Monitoring_ES;
-using CONFIGUE_ES;
 
 using PluginInterface;
 

@@ -6,15 +6,8 @@ using System.Xml.Serialization;
 using System.IO;
 using Communication.IO.Tools;
 using System.Threading;
-using Dico_Varspace;
-using Dico_Varspace.Datel;
-using Dico_Varspace.Datel.Drivers;
-using Dico_Varspace.Datel.Logts;
-using InComManagerMod;
-using Plugins_ConfigES_ComMoniES_MotSer;
-using Plugins_ConfigES_ComMoniES_MotSer.Conf;
-using Plugins_ConfigES_ComMoniES_MotSer.Ctrls;
 using Projet_IHM_Plugin;
+using AllDictionaryBoiteBouton;
 
 namespace Plugin_P202
 {
@@ -65,7 +58,8 @@ namespace Plugin_P202
             // This line must stay after Charge_HomingType above, because every homing mode resets
             // the total travel to 40960. Loaded earlier, the saved travel would be replaced by
             // that default.
-            numericUpD_CourseTotale.Value = MyDico.CourseTotale.MyDataValue_U32;
+            // The sign of a sent travel comes from checkBox_Sens, so only its magnitude goes back in the box.
+            numericUpD_CourseTotale.Value = Math.Abs(MyDico.CourseTotale.MyDataValue_U32);
             numericUpD_VittHoming.Value = MyDico.SpeedHoming.MyDataValue_U16;
             numericUpD_TimeHoming.Value = MyDico.TimeHoming.MyDataValue_U16;
             

@@ -31,11 +31,11 @@ namespace Plugin_P202
                         panel4.Enabled = false;
                         panel6.Enabled = false;
                         panel2.Enabled = false;
-                        pictureBox_Out.BackgroundImage = Plugin_P202.Properties.Resources.Out_5;
-                        im[0] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[1] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[2] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[3] = Plugin_P202.Properties.Resources.INOUT_TOR;
+                        pictureBox_Out.BackgroundImage = global::Plugin_P202.Properties.Resources.Out_5;
+                        im[0] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[1] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[2] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[3] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
                         break;
                     }
                 case 6:
@@ -46,11 +46,11 @@ namespace Plugin_P202
                         panel4.Enabled = false;
                         panel6.Enabled = false;
                         panel2.Enabled = false;
-                        pictureBox_Out.BackgroundImage = Plugin_P202.Properties.Resources.Out_6;
-                        im[0] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[1] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[2] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[3] = Plugin_P202.Properties.Resources.INOUT_TOR;
+                        pictureBox_Out.BackgroundImage = global::Plugin_P202.Properties.Resources.Out_6;
+                        im[0] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[1] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[2] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[3] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
                         break;
                     }
                 case 7:
@@ -61,11 +61,11 @@ namespace Plugin_P202
                         panel4.Enabled = true;
                         panel6.Enabled = false;
                         panel2.Enabled = false;
-                        pictureBox_Out.BackgroundImage = Plugin_P202.Properties.Resources.Out_7;
-                        im[0] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[1] = Plugin_P202.Properties.Resources.INOUT_PWM;
-                        im[2] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[3] = Plugin_P202.Properties.Resources.INOUT_TOR;
+                        pictureBox_Out.BackgroundImage = global::Plugin_P202.Properties.Resources.Out_7;
+                        im[0] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[1] = global::Plugin_P202.Properties.Resources.INOUT_PWM;
+                        im[2] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[3] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
                         break;
                     }
                 case 8:
@@ -76,11 +76,11 @@ namespace Plugin_P202
                         panel4.Enabled = false;
                         panel6.Enabled = true;
                         panel2.Enabled = false;
-                        pictureBox_Out.BackgroundImage = Plugin_P202.Properties.Resources.Out_8;
-                        im[0] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[1] = Plugin_P202.Properties.Resources.INOUT_PWM;
-                        im[2] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[3] = Plugin_P202.Properties.Resources.INOUT_TOR;
+                        pictureBox_Out.BackgroundImage = global::Plugin_P202.Properties.Resources.Out_8;
+                        im[0] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[1] = global::Plugin_P202.Properties.Resources.INOUT_PWM;
+                        im[2] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[3] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
                         break;
                     }
                 case 9:
@@ -91,11 +91,11 @@ namespace Plugin_P202
                         panel4.Enabled = false;
                         panel6.Enabled = false;
                         panel2.Enabled = true;
-                        pictureBox_Out.BackgroundImage = Plugin_P202.Properties.Resources.Out_9;
-                        im[0] = Plugin_P202.Properties.Resources.INOUT_Pulse;
-                        im[1] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[2] = Plugin_P202.Properties.Resources.INOUT_TOR;
-                        im[3] = Plugin_P202.Properties.Resources.INOUT_TOR;
+                        pictureBox_Out.BackgroundImage = global::Plugin_P202.Properties.Resources.Out_9;
+                        im[0] = global::Plugin_P202.Properties.Resources.INOUT_Pulse;
+                        im[1] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[2] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
+                        im[3] = global::Plugin_P202.Properties.Resources.INOUT_TOR;
                         break;
                     }
             }
@@ -111,7 +111,7 @@ namespace Plugin_P202
 
             Main_Struct.SaveDico += new Main_Struct.EventHandler(SaveDico);
             FConnexion.RecupInfo += new FConnexion.EventHandler(RecupInfo);
-            FConnexion.Version_Firmware += new FConnexion.EventHandler(RecupMotor);
+            FConnexion.RecupInfo += new FConnexion.EventHandler(RecupMotor);
             VersionFirmware = "";
             VersionFirmware = Projet_IHM_Plugin.FConnexion.Version_Firmware;
 
@@ -318,6 +318,7 @@ namespace Plugin_P202
                 COMOpen = false;
                 Main_Struct.SaveDico -= new Main_Struct.EventHandler(SaveDico);
                 FConnexion.RecupInfo -= new FConnexion.EventHandler(RecupInfo);
+                FConnexion.RecupInfo -= new FConnexion.EventHandler(RecupMotor);
 
                 
 

@@ -9,6 +9,7 @@ using System.Resources;
 using ZedGraph;
 
 using Projet_IHM_Plugin;
+using AllDictionaryBoiteBouton;
 
 namespace Plugin_P202
 {
@@ -437,7 +438,19 @@ namespace Plugin_P202
             {
 
                 this.flagCom = true;
+                // timer1 closes SPTest after each poll, so the port is opened for the stop frame.
+                try
+                {
+                    if (!SPTest.IsOpen) { SPTest.PortName = PortComG; SPTest.Open(); }
+                }
+                catch
+                {
+                    this.flagCom = false;
+                    MessageBox.Show(" Moteur non détecté .", " Connexion Moteur ", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 Stop_Fast(4);
+                SPTest.Close();
                 // Messages exist only for fr, en and de. Other languages still send the stop but
                 // show nothing.
                 switch (LangChoose)

@@ -5,7 +5,6 @@ using System.IO;
 
 using System.Threading;
 using Projet_IHM_Plugin;
-using Plugin2;
 
 // graphique
 using ZedGraph;
@@ -247,22 +246,22 @@ namespace Plugin_P202
             saveFileDialog1.FilterIndex = 1;
             saveFileDialog1.RestoreDirectory = true;
             // SaveFileDialog.ShowDialog needs the calling thread to be in a single-threaded
-            // apartment.
-            Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+            // apartment. Mono refuses the call on a running thread and shows the dialog anyway.
+            try { Thread.CurrentThread.SetApartmentState(ApartmentState.STA); } catch (ThreadStateException) { }
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 if ((myStream = saveFileDialog1.OpenFile()) != null)
                 {
                     StreamWriter SW = new StreamWriter(myStream);
-                    SW.WriteLine("Time (ms); Motor Torque (mN.m); Real Speed (rpm); Speed Setpoint (rpm);");
+                    SW.WriteLine("Time (ms); Motor Torque (mN.m); Position Setpoint (pulses); Real Position (pulses);");
 
                     // Writes NbMaxData rows. After a trace this is the number of samples taken,
                     // not the duration.
                     for (int j = 0; j < NbMaxData; j++)
                     {
-                        // Row j pairs the time xi[j] with row 0 (torque), row 1 (real speed) and
-                        // row 2 (speed setpoint) of MyDoubleTab, matching the header. Numbers are
+                        // Row j pairs the time xi[j] with row 0 (torque), row 1 (position
+                        // setpoint) and row 2 (real position) of MyDoubleTab, matching the header. Numbers are
                         // concatenated with the current culture's formatting, so a French culture
                         // writes decimal commas. The semicolon separator keeps such values from
                         // splitting a column.

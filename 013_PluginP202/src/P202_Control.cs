@@ -9,6 +9,7 @@ using PluginInterface;
 using ZedGraph;
 using System.Threading;
 using Projet_IHM_Plugin;
+using AllDictionaryBoiteBouton;
 
 
 namespace Plugin_P202
@@ -510,86 +511,86 @@ namespace Plugin_P202
                 // again after writing, in RecupInfo and in the constructor.
                 flagCom = true;
                 progressBar1.Value = 0;
-                Projet_IHM_Plugin.Dico_P202 DicoP202 = new Projet_IHM_Plugin.Dico_P202();
+                Dico_P202 DicoP202 = new Dico_P202();
                 // button_Stop is disabled for the duration of the save and re-enabled after the
                 // file is written.
                 button_Stop.Enabled = false;
 
 
-                DicoP202.AppName_File = new Projet_IHM_Plugin.Trame_AppName_File("EP202_plugin");
-                DicoP202.AppName_Folder = new Projet_IHM_Plugin.Trame_AppName_Folder("NPosition_P200");
+                DicoP202.AppName_File = new Trame_AppName_File("EP202_plugin");
+                DicoP202.AppName_Folder = new Trame_AppName_Folder("NPosition_P200");
 
-                DicoP202.ChoiceApp = new Projet_IHM_Plugin.Trame_ChoiceApp(2, 5);
+                DicoP202.ChoiceApp = new Trame_ChoiceApp(2, 5);
                 // MaskedTextBox.Text follows the box's TextMaskFormat setting, so literals or
                 // prompt characters may be part of the saved project name.
-                DicoP202.ProjectName = new Projet_IHM_Plugin.Trame_ProjectName(maskedTextBox_NameProj.Text);
+                DicoP202.ProjectName = new Trame_ProjectName(maskedTextBox_NameProj.Text);
 
-                DicoP202.SaveFlash = new Projet_IHM_Plugin.Trame_SaveFlash();
+                DicoP202.SaveFlash = new Trame_SaveFlash();
 
-                DicoP202.SensRotation = new Projet_IHM_Plugin.Trame_SensRotation(checkBox_Sens.Checked);
+                DicoP202.SensRotation = new Trame_SensRotation(checkBox_Sens.Checked);
                 // The direction checkbox is passed both here and to SensRotation, so both frames
                 // carry the same direction state.
-                DicoP202.HomingType = new Projet_IHM_Plugin.Trame_HomingType(HomingTypeChoose, checkBox_Sens.Checked);
+                DicoP202.HomingType = new Trame_HomingType(HomingTypeChoose, checkBox_Sens.Checked);
                 // The decimal-to-UInt32 cast drops the fraction (12.7 becomes 12) and throws
                 // OverflowException for a negative value. That happens even in an unchecked
                 // context, and the save stops at that line.
-                DicoP202.Offset1 = new Projet_IHM_Plugin.Trame_Offset1((UInt32)numericUpD_Offset1.Value);
-                DicoP202.Offset2 = new Projet_IHM_Plugin.Trame_Offset2((UInt32)numericUpD_Offset2.Value);
+                DicoP202.Offset1 = new Trame_Offset1((UInt32)numericUpD_Offset1.Value);
+                DicoP202.Offset2 = new Trame_Offset2((UInt32)numericUpD_Offset2.Value);
                 // The UInt16 casts accept 0 to 65535 only. A control allowed to reach 70000 or
                 // below 0 throws OverflowException here instead of wrapping.
-                DicoP202.SpeedHoming = new Projet_IHM_Plugin.Trame_SpeedHoming((UInt16)numericUpD_VittHoming.Value);
-                DicoP202.SpeedApproche = new Projet_IHM_Plugin.Trame_SpeedApproche((UInt16)numericUpD_VittAppro.Value);
-                DicoP202.TorqueHoming = new Projet_IHM_Plugin.Trame_TorqueHoming((UInt16)numericUpD_TorqHoming.Value);
-                DicoP202.TimeHoming = new Projet_IHM_Plugin.Trame_TimeHoming((UInt16)numericUpD_TimeHoming.Value);
+                DicoP202.SpeedHoming = new Trame_SpeedHoming((UInt16)numericUpD_VittHoming.Value);
+                DicoP202.SpeedApproche = new Trame_SpeedApproche((UInt16)numericUpD_VittAppro.Value);
+                DicoP202.TorqueHoming = new Trame_TorqueHoming((UInt16)numericUpD_TorqHoming.Value);
+                DicoP202.TimeHoming = new Trame_TimeHoming((UInt16)numericUpD_TimeHoming.Value);
                 // The total travel is cast to signed Int32, unlike the offsets, so negative values
                 // pass. Values beyond about ±2.1 billion throw OverflowException.
-                DicoP202.CourseTotale = new Projet_IHM_Plugin.Trame_CourseTotale((Int32)numericUpD_CourseTotale.Value);
-                DicoP202.AccPente_A1 = new Projet_IHM_Plugin.Trame_AccPente_A1((UInt16)numericUpD_Acc1.Value);
-                DicoP202.AccPente_A2 = new Projet_IHM_Plugin.Trame_AccPente_A2((UInt16)numericUpD_Acc2.Value);
+                DicoP202.CourseTotale = new Trame_CourseTotale((Int32)numericUpD_CourseTotale.Value);
+                DicoP202.AccPente_A1 = new Trame_AccPente_A1((UInt16)numericUpD_Acc1.Value);
+                DicoP202.AccPente_A2 = new Trame_AccPente_A2((UInt16)numericUpD_Acc2.Value);
                 // Both set-points are always saved as 0, whatever the inputs show.
-                DicoP202.ConsigneE5 = new Projet_IHM_Plugin.Trame_ConsigneE5(0);
-                DicoP202.ConsigneE6 = new Projet_IHM_Plugin.Trame_ConsigneE6(0);
-                DicoP202.DecPente_A1 = new Projet_IHM_Plugin.Trame_DecPente_A1((UInt16)numericUpD_Dec1.Value);
-                DicoP202.DecPente_A2 = new Projet_IHM_Plugin.Trame_DecPente_A2((UInt16)numericUpD_Dec2.Value);
-                DicoP202.SpeedListe_V1 = new Projet_IHM_Plugin.Trame_SpeedListe_V1((UInt16)numericUpD_Speed1.Value);
-                DicoP202.SpeedListe_V2 = new Projet_IHM_Plugin.Trame_SpeedListe_V2((UInt16)numericUpD_Speed2.Value);
+                DicoP202.ConsigneE5 = new Trame_ConsigneE5(0);
+                DicoP202.ConsigneE6 = new Trame_ConsigneE6(0);
+                DicoP202.DecPente_A1 = new Trame_DecPente_A1((UInt16)numericUpD_Dec1.Value);
+                DicoP202.DecPente_A2 = new Trame_DecPente_A2((UInt16)numericUpD_Dec2.Value);
+                DicoP202.SpeedListe_V1 = new Trame_SpeedListe_V1((UInt16)numericUpD_Speed1.Value);
+                DicoP202.SpeedListe_V2 = new Trame_SpeedListe_V2((UInt16)numericUpD_Speed2.Value);
 
-                DicoP202.ReglageFort_R1 = new Projet_IHM_Plugin.Trame_ReglageFort(comboBoxReglageFort.SelectedIndex);
+                DicoP202.ReglageFort_R1 = new Trame_ReglageFort(comboBoxReglageFort.SelectedIndex);
                 // The 28 booleans are positional and must stay in the constructor's parameter
                 // order. Only positions 5 and 6 (input 3 low/high) and 23 to 27 (output types 5 to
                 // 9) come from the screen; every other position is a fixed value that the screen
                 // cannot change.
-                DicoP202.IOConfig = new Projet_IHM_Plugin.Trame_IOConfig(false, true, false, true, radioBu_E3L.Checked, radioBu_E3H.Checked, false, true, false, true, false, true, false, false, false, false, false, false, false, false, false, false, radio_Type5.Checked, radio_Type6.Checked, radio_Type7.Checked, radio_Type8.Checked, radio_Type9.Checked, false);
+                DicoP202.IOConfig = new Trame_IOConfig(false, true, false, true, radioBu_E3L.Checked, radioBu_E3H.Checked, false, true, false, true, false, true, false, false, false, false, false, false, false, false, false, false, radio_Type5.Checked, radio_Type6.Checked, radio_Type7.Checked, radio_Type8.Checked, radio_Type9.Checked, false);
                 // The decimal-to-float conversion never throws, but it keeps only about 7
                 // significant digits. A gain typed as 0.123456789 is saved as the nearest float,
                 // not exactly as shown.
-                DicoP202.Position_Ki = new Projet_IHM_Plugin.Trame_Position_Ki((float)numericUpD_PosKi.Value);
-                DicoP202.Position_Kp = new Projet_IHM_Plugin.Trame_Position_Kp((float)numericUpD_PosKp.Value);
-                DicoP202.Position_Kd = new Projet_IHM_Plugin.Trame_Position_Kd((float)numericUpD_PosKd.Value);
+                DicoP202.Position_Ki = new Trame_Position_Ki((float)numericUpD_PosKi.Value);
+                DicoP202.Position_Kp = new Trame_Position_Kp((float)numericUpD_PosKp.Value);
+                DicoP202.Position_Kd = new Trame_Position_Kd((float)numericUpD_PosKd.Value);
 
                 //torque
-                DicoP202.Torque_Kp = new Projet_IHM_Plugin.Trame_Torque_Kp(0.008477f);
-                DicoP202.Torque_Kc = new Projet_IHM_Plugin.Trame_Torque_Kc(0.99999f);
-                DicoP202.Torque_Ki = new Projet_IHM_Plugin.Trame_Torque_Ki(0.000162f);
-                DicoP202.Torque_DoutMax = new Projet_IHM_Plugin.Trame_Torque_DoutMax(0.86f);
-                DicoP202.Nominal_Torque = new Projet_IHM_Plugin.Trame_Nominal_Torque((UInt16)numericUpD_TorqueNom.Value);
-                DicoP202.MaxPic_Torque = new Projet_IHM_Plugin.Trame_MaxPic_Torque((UInt16)numericUpD_TorqueMax.Value);
-                DicoP202.TimePic = new Projet_IHM_Plugin.Trame_TimePic((UInt16)numericUpD_TorqueTime.Value);
-                DicoP202.OverVoltage = new Projet_IHM_Plugin.Trame_OverVoltage((UInt16)Value_SurTension.Value);
+                DicoP202.Torque_Kp = new Trame_Torque_Kp(0.008477f);
+                DicoP202.Torque_Kc = new Trame_Torque_Kc(0.99999f);
+                DicoP202.Torque_Ki = new Trame_Torque_Ki(0.000162f);
+                DicoP202.Torque_DoutMax = new Trame_Torque_DoutMax(0.86f);
+                DicoP202.Nominal_Torque = new Trame_Nominal_Torque((UInt16)numericUpD_TorqueNom.Value);
+                DicoP202.MaxPic_Torque = new Trame_MaxPic_Torque((UInt16)numericUpD_TorqueMax.Value);
+                DicoP202.TimePic = new Trame_TimePic((UInt16)numericUpD_TorqueTime.Value);
+                DicoP202.OverVoltage = new Trame_OverVoltage((UInt16)Value_SurTension.Value);
 
                 //Tuning
-                DicoP202.Posit_Preci = new Projet_IHM_Plugin.Trame_Posit_Preci((UInt32)numericUpD_PosiPreci.Value);
+                DicoP202.Posit_Preci = new Trame_Posit_Preci((UInt32)numericUpD_PosiPreci.Value);
 
                 //Error
-                DicoP202.Time_Error = new Projet_IHM_Plugin.Trame_Time_Error((UInt16)numericUpD_ErrorTime.Value);
+                DicoP202.Time_Error = new Trame_Time_Error((UInt16)numericUpD_ErrorTime.Value);
                 // The six radio states are passed as independent booleans: the first three for the
                 // max-torque group, the last three for the target group. Argument order must
                 // follow the constructor, not the screen layout.
-                DicoP202.Out_Error = new Projet_IHM_Plugin.Trame_Out_Error(radioB_ErrMaxMEss.Checked, radioB_ErrMaxMCoupM.Checked, radioB_ErrMaxMCoupL.Checked, radioB_ErrCibleMEss.Checked, radioB_ErrCibleMCoupM.Checked, radioB_ErrCibleMCoupL.Checked);
-                // The holding torque saved for errors is read from numericUpD_ErrTorqueMaint2.
-                DicoP202.TorqueHolding_Error = new Projet_IHM_Plugin.Trame_TorqueHolding_Error((UInt16)numericUpD_ErrTorqueMaint2.Value);
+                DicoP202.Out_Error = new Trame_Out_Error(radioB_ErrMaxMEss.Checked, radioB_ErrMaxMCoupM.Checked, radioB_ErrMaxMCoupL.Checked, radioB_ErrCibleMEss.Checked, radioB_ErrCibleMCoupM.Checked, radioB_ErrCibleMCoupL.Checked);
+                // The holding torque saved for errors is read from numericUpD_ErrTorqueMaint1, as when sending.
+                DicoP202.TorqueHolding_Error = new Trame_TorqueHolding_Error((UInt16)numericUpD_ErrTorqueMaint1.Value);
 
-                DicoP202.Posit_Preci = new Projet_IHM_Plugin.Trame_Posit_Preci((UInt32)numericUpD_PosiPreci.Value);
+                DicoP202.Posit_Preci = new Trame_Posit_Preci((UInt32)numericUpD_PosiPreci.Value);
 
                 // The cases compare Out_Type as exact, case-sensitive strings. Only types 7, 8 and
                 // 9 add output-specific frames here. Types 5 and 6, or any value not listed, leave
@@ -606,28 +607,28 @@ namespace Plugin_P202
                     case "type6":
                         break;
                     case "type7":
-                        DicoP202.OutFreqS2 = new Projet_IHM_Plugin.Trame_OutFreqS2((UInt16)numericUpD_T7S2CouplePWM.Value);
-                        DicoP202.OutTorqueS2 = new Projet_IHM_Plugin.Trame_OutTorqueS2((UInt16)numericUpD_T7S2torqueReelle.Value);
+                        DicoP202.OutFreqS2 = new Trame_OutFreqS2((UInt16)numericUpD_T7S2CouplePWM.Value);
+                        DicoP202.OutTorqueS2 = new Trame_OutTorqueS2((UInt16)numericUpD_T7S2torqueReelle.Value);
                         break;
                     case "type8":
                         // Type 8 fills the same two frames as type 7, but from the T8 panel
                         // controls. Copying a case without renaming the controls would save the
                         // other panel's values.
-                        DicoP202.OutFreqS2 = new Projet_IHM_Plugin.Trame_OutFreqS2((UInt16)numericUpD_T8S2CouplePWM.Value);
-                        DicoP202.OutTorqueS2 = new Projet_IHM_Plugin.Trame_OutTorqueS2((UInt16)numericUpD_T8S2torqueReelle.Value);
+                        DicoP202.OutFreqS2 = new Trame_OutFreqS2((UInt16)numericUpD_T8S2CouplePWM.Value);
+                        DicoP202.OutTorqueS2 = new Trame_OutTorqueS2((UInt16)numericUpD_T8S2torqueReelle.Value);
                         break;
                     case "type9":
 
                         // Type 9 saves only the pulse width; its frequency and torque frames are
                         // not set in this case.
-                        DicoP202.OutLargeurTopCodeur = new Projet_IHM_Plugin.Trame_OutLargeurTopCodeur((UInt16)numericUpD_T9S1PulseLarg.Value);
+                        DicoP202.OutLargeurTopCodeur = new Trame_OutLargeurTopCodeur((UInt16)numericUpD_T9S1PulseLarg.Value);
                         break;
 
 
                 }
                 // XmlSerializer needs Dico_P202 to be a public type with a parameterless
                 // constructor. It writes its public readable and writable members.
-                System.Xml.Serialization.XmlSerializer writer = new System.Xml.Serialization.XmlSerializer(typeof(Projet_IHM_Plugin.Dico_P202));
+                System.Xml.Serialization.XmlSerializer writer = new System.Xml.Serialization.XmlSerializer(typeof(Dico_P202));
 
                 // The relative file name resolves against the process's current directory, not the
                 // plugin's folder. StreamWriter overwrites any existing file. The using block

@@ -3,8 +3,6 @@ using System.IO.Ports;
 using System.Net.Mail;
 using System.Resources;
 using System.Windows.Forms;
-using ConfigSoftES;
-using MonitoringSoftES;
 using ZedGraph;
 
 namespace Plugin_V102

@@ -154,12 +154,12 @@ namespace Plugin_V102
                     panel3.Enabled = false;
                     panel5.Enabled = false;
                     panel6.Enabled = true;
-                    pictureBox_Out.BackgroundImage = Plugin_V102.Properties.Resources.Out_1;
+                    pictureBox_Out.BackgroundImage = global::Plugin_V102.Properties.Resources.Out_1;
 
-                    myInputBitmap[0] = Plugin_V102.Properties.Resources.INOUT_Pulse;
-                    myInputBitmap[1] = Plugin_V102.Properties.Resources.INOUT_PWM;
-                    myInputBitmap[2] = Plugin_V102.Properties.Resources.INOUT_TOR;
-                    myInputBitmap[3] = Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[0] = global::Plugin_V102.Properties.Resources.INOUT_Pulse;
+                    myInputBitmap[1] = global::Plugin_V102.Properties.Resources.INOUT_PWM;
+                    myInputBitmap[2] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[3] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
                     break;
                 case 2:
                     splitContainer11.Panel2.ScrollControlIntoView(panel1);
@@ -167,12 +167,12 @@ namespace Plugin_V102
                     panel3.Enabled = false;
                     panel5.Enabled = false;
                     panel6.Enabled = false;
-                    pictureBox_Out.BackgroundImage = Plugin_V102.Properties.Resources.Out_2;
+                    pictureBox_Out.BackgroundImage = global::Plugin_V102.Properties.Resources.Out_2;
 
-                    myInputBitmap[0] = Plugin_V102.Properties.Resources.INOUT_PWM;
-                    myInputBitmap[1] = Plugin_V102.Properties.Resources.INOUT_PWM;
-                    myInputBitmap[2] = Plugin_V102.Properties.Resources.INOUT_TOR;
-                    myInputBitmap[3] = Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[0] = global::Plugin_V102.Properties.Resources.INOUT_PWM;
+                    myInputBitmap[1] = global::Plugin_V102.Properties.Resources.INOUT_PWM;
+                    myInputBitmap[2] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[3] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
                     break;
                 case 3:
                     splitContainer11.Panel2.ScrollControlIntoView(panel3);
@@ -180,12 +180,12 @@ namespace Plugin_V102
                     panel3.Enabled = true;
                     panel5.Enabled = false;
                     panel6.Enabled = false;
-                    pictureBox_Out.BackgroundImage = Plugin_V102.Properties.Resources.Out_3;
+                    pictureBox_Out.BackgroundImage = global::Plugin_V102.Properties.Resources.Out_3;
 
-                    myInputBitmap[0] = Plugin_V102.Properties.Resources.INOUT_PWM;
-                    myInputBitmap[1] = Plugin_V102.Properties.Resources.INOUT_PWM;
-                    myInputBitmap[2] = Plugin_V102.Properties.Resources.INOUT_TOR;
-                    myInputBitmap[3] = Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[0] = global::Plugin_V102.Properties.Resources.INOUT_PWM;
+                    myInputBitmap[1] = global::Plugin_V102.Properties.Resources.INOUT_PWM;
+                    myInputBitmap[2] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[3] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
                     break;
                 case 4:
                     splitContainer11.Panel2.ScrollControlIntoView(panel5);
@@ -193,14 +193,14 @@ namespace Plugin_V102
                     panel3.Enabled = false;
                     panel5.Enabled = true;
                     panel6.Enabled = false;
-                    pictureBox_Out.BackgroundImage = Plugin_V102.Properties.Resources.Out_4;
+                    pictureBox_Out.BackgroundImage = global::Plugin_V102.Properties.Resources.Out_4;
 
                     // Type 4 is the only type whose first output uses the frequency picture. The
                     // other three outputs use the TOR picture.
-                    myInputBitmap[0] = Plugin_V102.Properties.Resources.INOUT_FRE;
-                    myInputBitmap[1] = Plugin_V102.Properties.Resources.INOUT_TOR;
-                    myInputBitmap[2] = Plugin_V102.Properties.Resources.INOUT_TOR;
-                    myInputBitmap[3] = Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[0] = global::Plugin_V102.Properties.Resources.INOUT_FRE;
+                    myInputBitmap[1] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[2] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
+                    myInputBitmap[3] = global::Plugin_V102.Properties.Resources.INOUT_TOR;
                     break;
             }
             uControl_ES1.chargerImageOUT(myInputBitmap, myOutput);

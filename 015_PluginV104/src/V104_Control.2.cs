@@ -454,12 +454,12 @@ namespace Plugin_V104
         /// </summary>
         private void radioBu_E6ANA10_Click(object sender, EventArgs e)
         {
-            EntreesE6_Affichage("10V", "0V", Plugin_V104.Properties.Resources.INOUT_ANA);
+            EntreesE6_Affichage("10V", "0V", global::Plugin_V104.Properties.Resources.INOUT_ANA);
         }
 
         private void radioBu_E6ANA5_Click(object sender, EventArgs e)
         {
-            EntreesE6_Affichage("5V", "0V", Plugin_V104.Properties.Resources.INOUT_ANA);
+            EntreesE6_Affichage("5V", "0V", global::Plugin_V104.Properties.Resources.INOUT_ANA);
         }
 
         /// <summary>
@@ -467,7 +467,7 @@ namespace Plugin_V104
         /// </summary>
         private void radioBu_E6Pwm_Click(object sender, EventArgs e)
         {
-            EntreesE6_Affichage("100%", "0%", Plugin_V104.Properties.Resources.INOUT_PWM);
+            EntreesE6_Affichage("100%", "0%", global::Plugin_V104.Properties.Resources.INOUT_PWM);
         }
 
         /// <summary>
@@ -479,15 +479,15 @@ namespace Plugin_V104
         {
             if (E6_10V)
             {
-                EntreesE6_Affichage("10V", "0V", Plugin_V104.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("10V", "0V", global::Plugin_V104.Properties.Resources.INOUT_ANA);
             }
             if (E6_5V)
             {
-                EntreesE6_Affichage("5V", "0V", Plugin_V104.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("5V", "0V", global::Plugin_V104.Properties.Resources.INOUT_ANA);
             }
             if (E6_pwm)
             {
-                EntreesE6_Affichage("100%", "0%", Plugin_V104.Properties.Resources.INOUT_PWM);
+                EntreesE6_Affichage("100%", "0%", global::Plugin_V104.Properties.Resources.INOUT_PWM);
             }
         }
 

@@ -340,13 +340,13 @@ namespace Plugin_V104
            if (check_Vitesse.Checked == true)
            {
                VitesseMotor = true;
-               vitesse = Monp.AddCurve(check_Vitesse.Text, listevitesse, Color.Red, SymbolType.Empty);
+               vitesse = Monp.AddCurve(check_Vitesse.Text, listevitesse, Color.Red, SymbolType.None);
            }
 
            if (check_ConsigVit.Checked == true)
            {
                VitesseMotor = true;
-               consignevit = Monp.AddCurve(check_ConsigVit.Text, listeconsignevit, Color.Blue, SymbolType.Empty);
+               consignevit = Monp.AddCurve(check_ConsigVit.Text, listeconsignevit, Color.Blue, SymbolType.None);
            }
 
            // One axis is created only when at least one speed curve exists, so no empty velocity
@@ -367,7 +367,7 @@ namespace Plugin_V104
 
            if (check_Couple.Checked == true)
            {
-               LineItem torque = Monp.AddCurve(check_Couple.Text, torquePlot, Color.Green, SymbolType.Empty);
+               LineItem torque = Monp.AddCurve(check_Couple.Text, torquePlot, Color.Green, SymbolType.None);
                // The torque axis is added after the velocity axis, so its index depends on whether
                // a velocity axis exists; the index returned by AddYAxis is used rather than a
                // fixed number.
@@ -402,11 +402,11 @@ namespace Plugin_V104
                        panel3.Enabled = false;
                        panel5.Enabled = false;
                        panel6.Enabled = true;
-                       pictureBox_Out.BackgroundImage =Plugin_V104.Properties.Resources.Out_1;
-                       OutLevel[0] = Plugin_V104.Properties.Resources.INOUT_Pulse ;
-                       OutLevel[1] = Plugin_V104.Properties.Resources.INOUT_PWM;
-                       OutLevel[2] = Plugin_V104.Properties.Resources.INOUT_TOR;
-                       OutLevel[3] =Plugin_V104.Properties.Resources.INOUT_TOR ;
+                       pictureBox_Out.BackgroundImage =global::Plugin_V104.Properties.Resources.Out_1;
+                       OutLevel[0] = global::Plugin_V104.Properties.Resources.INOUT_Pulse ;
+                       OutLevel[1] = global::Plugin_V104.Properties.Resources.INOUT_PWM;
+                       OutLevel[2] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
+                       OutLevel[3] =global::Plugin_V104.Properties.Resources.INOUT_TOR ;
                        break;
                    }
 
@@ -417,11 +417,11 @@ namespace Plugin_V104
                        panel3.Enabled = false;
                        panel5.Enabled = false;
                        panel6.Enabled = false;
-                       pictureBox_Out.BackgroundImage = Plugin_V104.Properties.Resources.Out_2; 
-                       OutLevel[0] = Plugin_V104.Properties.Resources.INOUT_PWM;
-                       OutLevel[1] = Plugin_V104.Properties.Resources.INOUT_PWM;
-                       OutLevel[2] = Plugin_V104.Properties.Resources.INOUT_TOR;
-                       OutLevel[3] = Plugin_V104.Properties.Resources.INOUT_TOR;
+                       pictureBox_Out.BackgroundImage = global::Plugin_V104.Properties.Resources.Out_2; 
+                       OutLevel[0] = global::Plugin_V104.Properties.Resources.INOUT_PWM;
+                       OutLevel[1] = global::Plugin_V104.Properties.Resources.INOUT_PWM;
+                       OutLevel[2] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
+                       OutLevel[3] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
                        break;
                    }
                case 3:
@@ -431,11 +431,11 @@ namespace Plugin_V104
                        panel3.Enabled = true;
                        panel5.Enabled = false;
                        panel6.Enabled = false;
-                       pictureBox_Out.BackgroundImage = Plugin_V104.Properties.Resources.Out_3;
-                       OutLevel[0] = Plugin_V104.Properties.Resources.INOUT_PWM;
-                       OutLevel[1] = Plugin_V104.Properties.Resources.INOUT_PWM;
-                       OutLevel[2] = Plugin_V104.Properties.Resources.INOUT_TOR;
-                       OutLevel[3] =Plugin_V104.Properties.Resources.INOUT_TOR ;
+                       pictureBox_Out.BackgroundImage = global::Plugin_V104.Properties.Resources.Out_3;
+                       OutLevel[0] = global::Plugin_V104.Properties.Resources.INOUT_PWM;
+                       OutLevel[1] = global::Plugin_V104.Properties.Resources.INOUT_PWM;
+                       OutLevel[2] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
+                       OutLevel[3] =global::Plugin_V104.Properties.Resources.INOUT_TOR ;
                        break;
                    }
                case 4:
@@ -445,11 +445,11 @@ namespace Plugin_V104
                        panel3.Enabled = false;
                        panel5.Enabled = true;
                        panel6.Enabled = false;
-                       pictureBox_Out.BackgroundImage = Plugin_V104.Properties.Resources.Out_4;
-                       OutLevel[0] = Plugin_V104.Properties.Resources.INOUT_FRE;
-                       OutLevel[1] = Plugin_V104.Properties.Resources.INOUT_TOR;
-                       OutLevel[2] = Plugin_V104.Properties.Resources.INOUT_TOR;
-                       OutLevel[3] = Plugin_V104.Properties.Resources.INOUT_TOR;
+                       pictureBox_Out.BackgroundImage = global::Plugin_V104.Properties.Resources.Out_4;
+                       OutLevel[0] = global::Plugin_V104.Properties.Resources.INOUT_FRE;
+                       OutLevel[1] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
+                       OutLevel[2] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
+                       OutLevel[3] = global::Plugin_V104.Properties.Resources.INOUT_TOR;
                        break;
                    }
 
@@ -894,23 +894,23 @@ namespace Plugin_V104
        }
 
         /// <summary>
-        /// Rebuilds the caption of Value_SurTension from its own value each time it changes, for
-        /// example a value of 30 gives "83- Overvoltage (30V )" in English. The "es" and "ar" cases
+        /// Rebuilds the caption of label_SurTension from the value of Value_SurTension each time it
+        /// changes, for example a value of 30 gives "83- Overvoltage (30V )" in English. The "es" and "ar" cases
         /// reuse the French caption.
         /// </summary>
         private void numericUpDown2_ValueChanged(object sender, EventArgs e)
         {
             switch (LangChoose)
             {
-                case "fr": Value_SurTension.Text = "83- Erreur Sur-tension (" + Value_SurTension.Value.ToString() + "V )";
+                case "fr": label_SurTension.Text = "83- Erreur Sur-tension (" + Value_SurTension.Value.ToString() + "V )";
                     break;
-                case "en": Value_SurTension.Text = "83- Overvoltage (" + Value_SurTension.Value.ToString() + "V )";
+                case "en": label_SurTension.Text = "83- Overvoltage (" + Value_SurTension.Value.ToString() + "V )";
                     break;
-                case "de": Value_SurTension.Text = "83- Fehlermeldung Überspannung (" + Value_SurTension.Value.ToString() + "V )";
+                case "de": label_SurTension.Text = "83- Fehlermeldung Überspannung (" + Value_SurTension.Value.ToString() + "V )";
                     break;
-                case "es": Value_SurTension.Text = "83- Erreur Sur-tension (" + Value_SurTension.Value.ToString() + "V )";
+                case "es": label_SurTension.Text = "83- Erreur Sur-tension (" + Value_SurTension.Value.ToString() + "V )";
                     break;
-                case "ar": Value_SurTension.Text = "83- Erreur Sur-tension (" + Value_SurTension.Value.ToString() + "V )";
+                case "ar": label_SurTension.Text = "83- Erreur Sur-tension (" + Value_SurTension.Value.ToString() + "V )";
                     break;
             }
         }

@@ -5,11 +5,10 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing;
 
-using Communication;
-using Communication.IO;
 using Communication.IO.Tools;
 using ZedGraph;
 using Projet_IHM_Plugin;
+using AllDictionaryBoiteBouton;
 using System.Threading;
 
 namespace Plugin_V201
@@ -55,9 +54,9 @@ namespace Plugin_V201
 					true, 
 					false,
 					true,
-					true,
-					true,
-					true, 
+					radioBu_E5PWM.Checked,
+					radioBu_E5ANA5.Checked,
+					radioBu_E5ANA10.Checked, 
 					radioBu_E6Pwm.Checked,					
 					radioBu_E6ANA5.Checked,
 					radioBu_E6ANA10.Checked,
@@ -246,11 +245,9 @@ namespace Plugin_V201
 			radioBu_E2L.Checked = mydico.IOConfigV201.MyDataValue_E2_Lstate ;
 			radioBu_E3H.Checked = mydico.IOConfigV201.MyDataValue_E3_Hstate ;
 			radioBu_E3L.Checked = mydico.IOConfigV201.MyDataValue_E3_Lstate ;
-			// The E5 controls are loaded from the same E6 fields as the E6 controls, so both
-			// always show identical states after loading.
-			radioBu_E5ANA10.Checked = mydico.IOConfigV201.MyDataValue_E6_10vstate ;
-			radioBu_E5ANA5.Checked = mydico.IOConfigV201.MyDataValue_E6_5vstate ;
-			radioBu_E5PWM.Checked = mydico.IOConfigV201.MyDataValue_E6pwm_state ;
+			radioBu_E5ANA10.Checked = mydico.IOConfigV201.MyDataValue_E5_10vstate ;
+			radioBu_E5ANA5.Checked = mydico.IOConfigV201.MyDataValue_E5_5vstate ;
+			radioBu_E5PWM.Checked = mydico.IOConfigV201.MyDataValue_E5pwm_state ;
 			radioBu_E6ANA10.Checked = mydico.IOConfigV201.MyDataValue_E6_10vstate ;
 			radioBu_E6ANA5.Checked = mydico.IOConfigV201.MyDataValue_E6_5vstate ;
 			radioBu_E6Pwm.Checked = mydico.IOConfigV201.MyDataValue_E6pwm_state ;
@@ -385,16 +382,16 @@ namespace Plugin_V201
 			};
 			Bitmap[] tabImageOut = new Bitmap[4];
 			Bitmap[] tabImageIn = new Bitmap[6];
-			tabImageIn[0] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageIn[1] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageIn[2] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageIn[3] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageIn[4] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageIn[5] = Plugin_V201.Properties.Resources.INOUT_ANA;
-			tabImageOut[0] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageOut[1] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageOut[2] = Plugin_V201.Properties.Resources.INOUT_TOR;
-			tabImageOut[3] = Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageIn[0] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageIn[1] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageIn[2] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageIn[3] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageIn[4] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageIn[5] = global::Plugin_V201.Properties.Resources.INOUT_ANA;
+			tabImageOut[0] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageOut[1] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageOut[2] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+			tabImageOut[3] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
 			
 			uControl_ES1.chargerImageIN(tabImageIn,tabNameIn);
 			uControl_ES1.chargerImageOUT(tabImageOut,tabNameOut);
@@ -448,16 +445,16 @@ namespace Plugin_V201
 			switch(myType)
             {
                 case 11:
-					pictureBox_Out.BackgroundImage = Plugin_V201.Properties.Resources.Out_11;
+					pictureBox_Out.BackgroundImage = global::Plugin_V201.Properties.Resources.Out_11;
 					splitContainer11.Panel2.ScrollControlIntoView(panel16);
 					panel1.Enabled=false;
 					panel5.Enabled=false;
 					panel6.Enabled=false;
 					panel16.Enabled=true;
-					tabImageOut[0] = Plugin_V201.Properties.Resources.INOUT_TOR;
-					tabImageOut[1] = Plugin_V201.Properties.Resources.INOUT_TOR;
-					tabImageOut[2] = Plugin_V201.Properties.Resources.INOUT_TOR;
-					tabImageOut[3] = Plugin_V201.Properties.Resources.INOUT_TOR;
+					tabImageOut[0] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+					tabImageOut[1] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+					tabImageOut[2] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
+					tabImageOut[3] = global::Plugin_V201.Properties.Resources.INOUT_TOR;
                 	break;
 			}
              uControl_ES1.chargerImageOUT(tabImageOut,tabNameOut);

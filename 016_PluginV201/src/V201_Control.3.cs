@@ -134,15 +134,15 @@ namespace Plugin_V201
         {
             if (E5_10V)
             {
-                EntreesE5_Affichage("10V", "0V", Plugin_V201.Properties.Resources.INOUT_ANA);
+                EntreesE5_Affichage("10V", "0V", global::Plugin_V201.Properties.Resources.INOUT_ANA);
             }
             if (E5_5V)
             {
-                EntreesE5_Affichage("5V", "0V", Plugin_V201.Properties.Resources.INOUT_ANA);
+                EntreesE5_Affichage("5V", "0V", global::Plugin_V201.Properties.Resources.INOUT_ANA);
             }
             if (E5_pwm)
             {
-                EntreesE5_Affichage("100%", "0%", Plugin_V201.Properties.Resources.INOUT_PWM);
+                EntreesE5_Affichage("100%", "0%", global::Plugin_V201.Properties.Resources.INOUT_PWM);
             }
         }
 
@@ -153,15 +153,15 @@ namespace Plugin_V201
         {
             if (E6_10V)
             {
-                EntreesE6_Affichage("10V", "0V", Plugin_V201.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("10V", "0V", global::Plugin_V201.Properties.Resources.INOUT_ANA);
             }
             if (E6_5V)
             {
-                EntreesE6_Affichage("5V", "0V", Plugin_V201.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("5V", "0V", global::Plugin_V201.Properties.Resources.INOUT_ANA);
             }
             if (E6_pwm)
             {
-                EntreesE6_Affichage("100%", "0%", Plugin_V201.Properties.Resources.INOUT_PWM);
+                EntreesE6_Affichage("100%", "0%", global::Plugin_V201.Properties.Resources.INOUT_PWM);
             }
         }
 

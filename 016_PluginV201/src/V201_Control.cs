@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Globalization;
 using ZedGraph;
 using Configue_ES;
-using DCMindDLL;
 using Projet_IHM_Plugin;
 using System.Threading;
 using Monitoring_ES;

@@ -6,6 +6,7 @@ using System.IO.Ports;   // Import System.IO.Ports pour la Liaison série
 using System.Xml.Serialization;
 using System.Threading;
 using Projet_IHM_Plugin;  // Import ServiceHost
+using AllDictionaryBoiteBouton;
 
 namespace Plugin_V202
 {
@@ -437,11 +438,11 @@ namespace Plugin_V202
                 do
                 {
                     Get_PDO1(T_Numero);
-                    T_Numero++;
-                    // Time advances by the nominal period, not by measured time. xi[0] is never
-                    // written here, and the first stored time goes to xi[1].
-                    T_Time = (int)(T_Time + numericUpDown_Com.Value);
+                    // Sample k is stored at column k and its nominal time k × period at xi[k].
                     xi[T_Numero] = T_Time;
+                    T_Numero++;
+                    // Time advances by the nominal period, not by measured time.
+                    T_Time = (int)(T_Time + numericUpDown_Com.Value);
                     // The bar can exceed NbMaxData by up to one period; the 300 ms headroom on
                     // Maximum absorbs that overshoot.
                     progressBar2.Value = T_Time;
@@ -470,6 +471,7 @@ namespace Plugin_V202
             }
             catch { }
             button_CourbeTrace.Enabled = true;
+            button_LoadPro.Enabled = LoadPosible;
 
             var ts2 = Environment.TickCount;
             var elapsed = ts2 - ts1;
@@ -489,7 +491,8 @@ namespace Plugin_V202
             saveFileDialog1.Filter = "txt files (*.txt)|*.txt";
             saveFileDialog1.FilterIndex = 1;
             saveFileDialog1.RestoreDirectory = true;
-            System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA);
+            // Mono refuses this on a started thread (ThreadStateException); the UI thread is STA already.
+            try { System.Threading.Thread.CurrentThread.SetApartmentState(System.Threading.ApartmentState.STA); } catch (System.Threading.ThreadStateException) { }
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {

@@ -24,6 +24,7 @@ namespace Plugin_V202
                 // The value 4 goes unchanged into the last data byte of the frame that Stop_Fast
                 // builds.
                 Stop_Fast(4);
+                SPTest.Close();
                 // Only "fr", "en" and "de" show a confirmation. For any other language the stop is
                 // still sent, but no message appears and flagCom is cleared at once.
                 switch (LangChoose)
@@ -51,7 +52,7 @@ namespace Plugin_V202
         /// </summary>
         private void Stop_Fast(byte ActiveStop)
         {
-          int LocRefSend = 67;
+          byte LocRefSend = 67;
           byte[] ModbusAdress = new byte[2]; ModbusAdress[0] = 36; ModbusAdress[1] = 64;
           // Data is four bytes with the first three always zero. ActiveStop fills byte index 3
           // only, so any value from 0 to 255 fits without truncation.
@@ -635,17 +636,17 @@ namespace Plugin_V202
             {
                 // The 10V and 5V scales share the analog picture and differ only in the high label
                 // text.
-                EntreesE5_Affichage("10V", "0V", Plugin_V202.Properties.Resources.INOUT_ANA);
+                EntreesE5_Affichage("10V", "0V", global::Plugin_V202.Properties.Resources.INOUT_ANA);
             }
             if (E5_5V == true)
             {
-                EntreesE5_Affichage("5V", "0V", Plugin_V202.Properties.Resources.INOUT_ANA);
+                EntreesE5_Affichage("5V", "0V", global::Plugin_V202.Properties.Resources.INOUT_ANA);
             }
             if (E5_pwm == true)
             {
                 // For the PWM input, the scale labels show duty cycle in percent instead of volts,
                 // and the picture changes to the PWM one.
-                EntreesE5_Affichage("100%", "0%", Plugin_V202.Properties.Resources.INOUT_PWM);
+                EntreesE5_Affichage("100%", "0%", global::Plugin_V202.Properties.Resources.INOUT_PWM);
             }
         }
         /// <summary>
@@ -656,15 +657,15 @@ namespace Plugin_V202
         {
             if (E6_10V == true)
             {
-                EntreesE6_Affichage("10V", "0V", Plugin_V202.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("10V", "0V", global::Plugin_V202.Properties.Resources.INOUT_ANA);
             }
             if (E6_5V == true)
             {
-                EntreesE6_Affichage("5V", "0V", Plugin_V202.Properties.Resources.INOUT_ANA);
+                EntreesE6_Affichage("5V", "0V", global::Plugin_V202.Properties.Resources.INOUT_ANA);
             }
             if (E6_pwm == true)
             {
-                EntreesE6_Affichage("100%", "0%", Plugin_V202.Properties.Resources.INOUT_PWM);
+                EntreesE6_Affichage("100%", "0%", global::Plugin_V202.Properties.Resources.INOUT_PWM);
             }
         }
         /// <summary>

@@ -2,7 +2,6 @@ using Monitoring_ES;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DCmind_Soft;
 using System.IO.Ports;
 using System.Threading;
 using ZedGraph;

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using System.Text;
 using System.Xml.Serialization;
 using PluginInterface;
+using AllDictionaryBoiteBouton;
 using Communication.IO.Tools;
 using System.Threading;
-using Communication.IO;
 using System.Globalization;
 
 namespace Plugin_V202
@@ -25,10 +25,10 @@ namespace Plugin_V202
         public void InitConfigV201(object[] array1)
         {
             #region Dico_V201
-            Projet_IHM_Plugin.Dico_V201 ConfV201 = new Projet_IHM_Plugin.Dico_V201();
-            XmlSerializer deserializer = new XmlSerializer(typeof(Projet_IHM_Plugin.Dico_V201));
+            Dico_V201 ConfV201 = new Dico_V201();
+            XmlSerializer deserializer = new XmlSerializer(typeof(Dico_V201));
             StreamReader sReader = new StreamReader((String)array1[0]);
-            ConfV201 = deserializer.Deserialize(sReader) as Projet_IHM_Plugin.Dico_V201;
+            ConfV201 = deserializer.Deserialize(sReader) as Dico_V201;
 
             maskedTextBox_NameProj.Text = ConfV201.ProjectName.MyDataValue_CharTab;
 
@@ -153,12 +153,12 @@ namespace Plugin_V202
             string[] InIOStrNameTab = { "IN1", "IN2", "IN3", "IN4", "IN5", "IN6" };
             string[] OutIOStrNameTab = { "OUT1", "OUT2", "OUT3", "OUT4" };
 
-            Bitmap[] OutIOImgTab = new Bitmap[] { Plugin_V202.Properties.Resources.INOUT_TOR, Plugin_V202.Properties.Resources.INOUT_TOR, 
-                Plugin_V202.Properties.Resources.INOUT_TOR, Plugin_V202.Properties.Resources.INOUT_TOR };
+            Bitmap[] OutIOImgTab = new Bitmap[] { global::Plugin_V202.Properties.Resources.INOUT_TOR, global::Plugin_V202.Properties.Resources.INOUT_TOR, 
+                global::Plugin_V202.Properties.Resources.INOUT_TOR, global::Plugin_V202.Properties.Resources.INOUT_TOR };
 
-            Bitmap[] InIOImgTab = new Bitmap[] { Plugin_V202.Properties.Resources.INOUT_TOR, Plugin_V202.Properties.Resources.INOUT_TOR, 
-                Plugin_V202.Properties.Resources.INOUT_TOR, Plugin_V202.Properties.Resources.INOUT_TOR, Plugin_V202.Properties.Resources.INOUT_ANA,
-                Plugin_V202.Properties.Resources.INOUT_ANA };
+            Bitmap[] InIOImgTab = new Bitmap[] { global::Plugin_V202.Properties.Resources.INOUT_TOR, global::Plugin_V202.Properties.Resources.INOUT_TOR, 
+                global::Plugin_V202.Properties.Resources.INOUT_TOR, global::Plugin_V202.Properties.Resources.INOUT_TOR, global::Plugin_V202.Properties.Resources.INOUT_ANA,
+                global::Plugin_V202.Properties.Resources.INOUT_ANA };
 
             // On charge les tableau à envoyer en paramétre de l'ES sur l'interface.
             uControl_ES1.chargerImageIN(InIOImgTab,InIOStrNameTab);
@@ -324,6 +324,9 @@ namespace Plugin_V202
             IO_Array[14] = Convert.ToBoolean(Dataget[19] & 0x40);
             IO_Array[15] = Convert.ToBoolean(Dataget[19] & 0x80);
 
+            // Status bit 8 decides ModeVitesse on every poll, as in Get_PD0200.
+            ModeVitesse = IO_Array[8];
+
             // envoi des valeurs // IO_Array i TempDec VitRotReelDec PosActDec TensRailDec VitActDec VitConsDec res
             control_MoES1.ChargeIO(IO_Array, i, TempDec, VitRotReelDec, PosActDec, TensRailDec, VitActDec, VitConsDec, res);
 		}
@@ -417,6 +420,8 @@ namespace Plugin_V202
 
             try
             {
+                // Outside a poll or a load (the emergency stop) the polling port is opened here.
+                if (!SPTest.IsOpen && !SPTestDico.IsOpen) { SPTest.PortName = PortComG; SPTest.Open(); }
 
                 if (SPTest.IsOpen)   // Si le Com port est ouvert 
                 {
@@ -588,6 +593,7 @@ namespace Plugin_V202
             {
 
             }
+            button_LoadPro.Enabled = LoadPosible;
             // TabObjectConfig must be an object array; a null first entry means there is no
             // project file to load.
             if (((object[])this.Plugin.TabObjectConfig)[0] != null)

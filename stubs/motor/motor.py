@@ -11,16 +11,32 @@ index high, sub-index, 4 data bytes, CRC-16/XMODEM high then low) with valid CRC
   0xC0 status poll           -> 26 bytes: 0xC0, index, 3-4 E6, 5-6 E5, 7 temperature, 8-9 supply,
                                 10-11 torque, 12-15 position, 16-17 speed, 18 inputs, 19 outputs,
                                 20 error, 24-25 CRC over bytes 0-23
+                             index 18 02 (P200 layout, V202/P202 Get_PD0200) -> 26 bytes: 3-6 E5,
+                                7-10 E6, 11 temperature, 12-13 supply, 14-15 torque, 16-19 position,
+                                20-21 speed, 22 inputs, 23 outputs (bit 0 is read as speed mode),
+                                24 error, 25 zero (no room for a CRC)
+                             index 18 01 once the application written at [20 00] is P202's
+                                (00 00 05 02) -> 26 bytes: 5-6 speed, 7-10 position set-point,
+                                11-14 position, 15-16 torque, 24-25 CRC over bytes 0-23
+                             index 18 01 once the application at [20 00] is P111's (00 00 04 11)
+                                -> 26 bytes: 5-6 torque, 7-10 position, 11-14 position set-point,
+                                15-16 speed, 24-25 CRC over bytes 0-23
+                             index 18 01 once the application at [20 00] is P101's (00 00 04 01)
+                                -> the same, with the set-point one poll ahead of the position
 The status is a plain simulation of what the stand-in holds: speed is the speed set-point written
 at [21 80] sub 1 (0 after the stop frame 43 24 40 .. 04), the position moves by speed/10 at each
 poll, torque is speed/10, E5/E6 are the set-points written at [20 23] sub 4/5, the inputs are
 the E1-E4 levels of the last IOConfig [20 12] and the outputs mirror them.
 Parameters never written read 0, except the identity it holds (motor reference [10 00], serial
 [10 01], date [10 02], firmware [11 01] sub 3 and 5, project name [20 01]).
+Bytes of a reply left unread when the next frame comes are dropped (the box reads 25 of the 26).
+  0x83 bootloader command    -> 11-byte ack 0x80; its 4 data bytes (big-endian) are the number of
+                                firmware bytes that follow, in blocks of up to 1540 bytes each
+                                followed by their CRC -> 11-byte ack 0x80 (0xA0 if the CRC is wrong)
 Every frame received is appended as a hex line to --log, so tests can read what reached it.
 Usage: motor.py [--link /dev/ttyUSB7] [--log FILE] [--set IDXH-IDXL/SUB=HEX8 ...]
 """
-import argparse, os, select, signal, sys, tty
+import argparse, fcntl, os, select, signal, struct, sys, termios, tty
 
 
 def crc16(data):
@@ -49,6 +65,7 @@ class Motor:
             (0x0120, 0): b"STUB",                           # project name
         }
         self.position = 0
+        self.boot_left = 0   # firmware bytes still to come after a 0x83 command
 
     def value(self, index, sub):
         return self.store.get((index, sub), bytes(4))
@@ -75,9 +92,43 @@ class Motor:
         body[18] = io
         body[19] = io
         body[20] = 0
+        if frame[1:3] == bytes([0x18, 0x02]):
+            p200 = bytearray(26)
+            p200[0:3] = body[0:3]
+            p200[3:7] = self.u16(0x2320, 4).to_bytes(4, "big")
+            p200[7:11] = self.u16(0x2320, 5).to_bytes(4, "big")
+            p200[11] = body[7]
+            p200[12:16] = body[8:12]
+            p200[16:20] = body[12:16]
+            p200[20:22] = body[16:18]
+            p200[22] = p200[23] = io
+            return bytes(p200)
+        if frame[1:3] == bytes([0x18, 0x01]) and self.value(0x0020, 0) == bytes([0, 0, 5, 2]):
+            body[3:24] = bytes(21)
+            body[5:7] = (speed & 0xFFFF).to_bytes(2, "big")
+            body[7:11] = body[11:15] = self.position.to_bytes(4, "big")
+            body[15:17] = torque.to_bytes(2, "big")
+        if frame[1:3] == bytes([0x18, 0x01]) and self.value(0x0020, 0) == bytes([0, 0, 4, 0x11]):
+            body[3:24] = bytes(21)
+            body[5:7] = torque.to_bytes(2, "big")
+            body[7:11] = body[11:15] = self.position.to_bytes(4, "big")
+            body[15:17] = (speed & 0xFFFF).to_bytes(2, "big")
+        if frame[1:3] == bytes([0x18, 0x01]) and self.value(0x0020, 0) == bytes([0, 0, 4, 1]):
+            body[3:24] = bytes(21)
+            body[5:7] = torque.to_bytes(2, "big")
+            body[7:11] = self.position.to_bytes(4, "big")
+            body[11:15] = ((self.position + speed // 10) & 0xFFFFFFFF).to_bytes(4, "big")
+            body[15:17] = (speed & 0xFFFF).to_bytes(2, "big")
         return with_crc(body)
 
+    def size(self):
+        return min(1540, self.boot_left) + 2 if self.boot_left else 10
+
     def answer(self, frame):
+        if self.boot_left:
+            self.boot_left -= len(frame) - 2
+            ok = with_crc(frame[:-2]) == bytes(frame)
+            return with_crc(bytes([0x80 if ok else 0xA0]) + bytes(7)) + b"\0"
         head, index, sub, data = frame[0], frame[1] | (frame[2] << 8), frame[3], bytes(frame[4:8])
         if head == 0xC3:
             return with_crc(bytes([0xA0]) + bytes(frame[1:8])) + b"\0"
@@ -92,6 +143,9 @@ class Motor:
             return with_crc(bytes([0x60]) + bytes(frame[1:8])) + b"\0"
         if head == 0xC0:
             return self.status(frame)
+        if head == 0x83:
+            self.boot_left = int.from_bytes(data, "big")
+            return with_crc(bytes([0x80]) + bytes(frame[1:8])) + b"\0"
         return b""
 
 
@@ -115,19 +169,27 @@ def main():
     signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
     log = open(a.log, "a") if a.log else None
     buf = b""
+    last = 0
     print(a.link, "->", os.ttyname(slave), flush=True)
     try:
         while True:
             select.select([master], [], [])
             buf += os.read(master, 4096)
-            while len(buf) >= 10:
-                frame, buf = buf[:10], buf[10:]
+            while len(buf) >= motor.size():
+                frame, buf = buf[:motor.size()], buf[motor.size():]
                 if log:
                     log.write(frame.hex(" ") + "\n")
                     log.flush()
                 reply = motor.answer(frame)
+                # The button box reads 25 bytes of the 26-byte status reply. What a program left
+                # unread of its last reply is dropped when its next frame comes, so replies do not
+                # drift (the box closes and reopens its port on every tick).
+                left = struct.unpack("i", fcntl.ioctl(slave, termios.FIONREAD, bytes(4)))[0]
+                if 0 < left < last:
+                    termios.tcflush(slave, termios.TCIFLUSH)
                 if reply:
                     os.write(master, reply)
+                    last = len(reply)
     finally:
         if os.path.islink(a.link):
             os.remove(a.link)
