@@ -295,6 +295,7 @@ namespace Tests
                 Main_Struct main = Open(MotorStandIn.Link, out page);
                 // the monitoring tick gives the page's port its name
                 Repo.Pump(1200);
+                F<TabControl>(page, "tabControl1").SelectedIndex = 4;
                 Num(page, "numUp_Duree").Value = 1;
                 Num(page, "numericUpDown_Com").Value = 50;
                 F<Button>(page, "button_CourbeTrace").PerformClick();
@@ -331,6 +332,7 @@ namespace Tests
                 Assert.Contains(motor.Frames(), l => l.StartsWith("43 24 40 00 00 00 00 04"));
                 Assert.Equal(new[] { "You just did an urgent STOP.  To restart the motor, you have to do a voltage supply OFF/ON or a program re-load action." }, boxes);
                 Assert.False(F<bool>(page, "flagCom"));
+                Assert.False(F<System.IO.Ports.SerialPort>(page, "SPTest").IsOpen);
                 Leave(main);
             }
         }

@@ -295,7 +295,7 @@ namespace Plugin_P101
             saveFileDialog1.FilterIndex = 1;
             saveFileDialog1.RestoreDirectory = true;
 
-            Thread.CurrentThread.SetApartmentState(ApartmentState.STA);
+            try { Thread.CurrentThread.SetApartmentState(ApartmentState.STA); } catch (ThreadStateException) { }
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
 
@@ -736,10 +736,18 @@ namespace Plugin_P101
                 // Blocks SendGet_Dico while the stop is sent and the message box is open. It is
                 // cleared only after the user closes the box.
                 flagCom = true;
+                // timer1 closes SPTest after each poll: the port is opened for the stop frame.
+                try
+                {
+                    SPTest.PortName = PortComG;
+                    SPTest.Open();
+                }
+                catch { }
 
                 // This is the same stop request that button_LoadPro_Click sends before loading
                 // parameters.
                 Stop_Fast(0x04);
+                SPTest.Close();
 
                 switch (LangChoose)
                 {

@@ -3136,9 +3136,10 @@ namespace Plugin_P101
             // 
             // control_MoES1
             // 
+            this.control_MoES1.Dock = System.Windows.Forms.DockStyle.Top;
             this.control_MoES1.Location = new System.Drawing.Point(0, 0);
             this.control_MoES1.Name = "control_MoES1";
-            this.control_MoES1.Size = new System.Drawing.Size(278, 393);
+            this.control_MoES1.Size = new System.Drawing.Size(306, 393);
             // 
             // timer1
             // 
