@@ -16,8 +16,8 @@ case "$1" in
     # Plugins is mounted there, else the tests link it (tests/Support.cs, Repo.LinkPlugins).
     HOST="$(dirname "$(readlink -f "$(command -v dotnet)")")/sdk/$(dotnet --version)/TestHostNetFramework"
     RUN=(xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/Tests.csproj --no-build -nologo "${@:2}")
-    if unshare -m --propagation private true 2>/dev/null; then
-      mkdir -p "$HOST/Plugins"
+    mkdir -p "$HOST/Plugins" 2>/dev/null || true
+    if [ -d "$HOST" ] && unshare -m --propagation private mount --bind "$OUT/Plugins" "$HOST/Plugins" 2>/dev/null; then
       PLUGINS_MOUNTED=1 unshare -m --propagation private sh -c 'mount --bind "$0/Plugins" "$1/Plugins" && shift && exec "$@"' "$OUT" "$HOST" "${RUN[@]}"
     else
       "${RUN[@]}"
