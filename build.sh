@@ -20,6 +20,7 @@ case "$1" in
     if [ -d "$HOST" ] && unshare -m --propagation private mount --bind "$OUT/Plugins" "$HOST/Plugins" 2>/dev/null; then
       PLUGINS_MOUNTED=1 unshare -m --propagation private sh -c 'mount --bind "$0/Plugins" "$1/Plugins" && shift && exec "$@"' "$OUT" "$HOST" "${RUN[@]}"
     else
+      rmdir "$HOST/Plugins" 2>/dev/null || true
       "${RUN[@]}"
     fi ;;
   run) cd "$OUT" && exec mono Projet_IHM_Plugin.exe ;;
