@@ -75,45 +75,9 @@ namespace Tests
         /// <summary>
         /// Runs act while every message box is read and closed (closing answers Cancel).
         /// </summary>
-        static List<string> Boxes(Action act)
-        {
-            List<string> texts = new List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(F<string>(f, "msgbox_text"));
-                        f.Close();
-                    }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return texts;
-        }
-
         /// <summary>
         /// Runs act and answers the file dialog it opens with path.
         /// </summary>
-        static void FileDialog(string path, Action act)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "DialogForm")
-                    {
-                        t.Stop();
-                        object dialog = F<object>(f, "owner");
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
-                    }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-        }
-
         static Dico_C101 Saved(string path)
         {
             using (StreamReader r = new StreamReader(path))
@@ -216,7 +180,7 @@ namespace Tests
             UserControl page;
             Main_Struct main = Open(null, out page);
             Fill(page);
-            FileDialog(file, () => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click", null, EventArgs.Empty));
+            Dialogs.Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click", null, EventArgs.Empty), file);
             Dico_C101 d = Saved(file);
             Assert.Equal("EC101_plugin", d.AppName_File.MyDataValue_File);
             Assert.Equal("AB12", d.ProjectName.MyDataValue_CharTab);
@@ -240,7 +204,7 @@ namespace Tests
                 Main_Struct main = Open(MotorStandIn.Link, out page);
                 Fill(page);
                 F<NumericUpDown>(page, "numericUpD_T2S1FreqVitessPwm").Value = 2000;
-                List<string> boxes = Boxes(() => F<Button>(page, "button_LoadPro").PerformClick());
+                List<string> boxes = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
                 Assert.Equal(new[] { "Loading Completed" }, boxes);
                 Assert.Equal(100, F<ProgressBar>(page, "progressBar1").Value);
 
@@ -307,7 +271,7 @@ namespace Tests
                 Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(500, pane.CurveList[2].Points[i].Y));
                 Assert.True(F<Button>(page, "button_SaveData").Enabled);
 
-                FileDialog(file, () => F<Button>(page, "button_SaveData").PerformClick());
+                Dialogs.Answer(() => F<Button>(page, "button_SaveData").PerformClick(), file);
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(21, lines.Length);
                 Assert.Equal("Time (ms); Real Speed (rpm); Motor Torque (mN.m); Motor Current;", lines[0]);
@@ -323,7 +287,7 @@ namespace Tests
             {
                 UserControl page;
                 Main_Struct main = Open(MotorStandIn.Link, out page);
-                List<string> boxes = Boxes(() => F<Button>(page, "button_Stop").PerformClick());
+                List<string> boxes = Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick());
                 Assert.Contains(motor.Frames(), l => l.StartsWith("43 24 40 00 00 00 00 04"));
                 Assert.Equal(new[] { "You just did an urgent STOP.  To restart the motor, you have to do a voltage supply OFF/ON or a program re-load action." }, boxes);
                 Assert.False(F<bool>(page, "flagCom"));
@@ -432,7 +396,7 @@ namespace Tests
             UserControl page;
             // the link of a stand-in that is not running: the port cannot be opened
             Main_Struct main = Open(MotorStandIn.Link, out page);
-            List<string> boxes = Boxes(() => Repo.Pump(2500));
+            List<string> boxes = Dialogs.Answer(() => Repo.Pump(2500));
             Assert.Equal(new[] { " Moteur non détecté ." }, boxes);
             Assert.Equal(System.Drawing.Color.Red, F<Monitoring_ES.Control_MoES>(page, "control_MoES1").textBox_EtatConn.BackColor);
             // Cancel leaves polling suspended; the page still works
@@ -449,7 +413,7 @@ namespace Tests
             Main_Struct main = Open(null, out page);
             Fill(page);
             File.Delete("Dico_SS.xml");
-            List<string> boxes = Boxes(() => F<Button>(page, "button_LoadPro").PerformClick());
+            List<string> boxes = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
             Assert.Equal(new[] { "Veuillez connecter votre moteur" }, boxes);
             Assert.Equal(1500, Saved("Dico_SS.xml").SpeedHigh.MyDataValue_U16);
             Assert.True(F<Button>(page, "button_Stop").Enabled);

@@ -69,45 +69,9 @@ namespace Tests
         /// <summary>
         /// Runs act while every message box that opens is read and closed (closing answers Cancel).
         /// </summary>
-        static List<string> Boxes(Action act)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(F<string>(f, "msgbox_text"));
-                        f.Close();
-                    }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return texts;
-        }
-
         /// <summary>
         /// Runs act and answers the file dialog it opens with path.
         /// </summary>
-        static void FileDialog(string path, Action act)
-        {
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "DialogForm")
-                    {
-                        t.Stop();
-                        object dialog = F<object>(f, "owner");
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
-                    }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-        }
-
         [Fact]
         public void OpensFromTheHomePageWithItsHostPortAndCaptions()
         {
@@ -166,7 +130,7 @@ namespace Tests
 
             using (Page p = new Page(null))
             {
-                FileDialog(file, () => Call(p.Main, "ouvrirToolStripMenuItem_Click"));
+                Dialogs.Answer(() => Call(p.Main, "ouvrirToolStripMenuItem_Click"), file);
                 Repo.Pump(100);
                 Assert.Equal("AB12", p.C<MaskedTextBox>("maskedTextBox_NameProj").Text);
                 Assert.True(p.C<RadioButton>("radioB_HomPasSw2But").Checked);
@@ -201,7 +165,7 @@ namespace Tests
                 p.C<NumericUpDown>("numericUpD_Offset1").Value = 777;
                 p.C<NumericUpDown>("numericUpD_ErrTorqueMaint1").Value = 321;
                 p.C<CheckBox>("checkBox_Sens").Checked = true;
-                FileDialog(file, () => Call(p.Main, "Evt_enregistrerSousToolStripMenuItem_Click"));
+                Dialogs.Answer(() => Call(p.Main, "Evt_enregistrerSousToolStripMenuItem_Click"), file);
             }
             Dico_P202 d;
             using (StreamReader r = new StreamReader(file))
@@ -230,7 +194,7 @@ namespace Tests
                 p.C<NumericUpDown>("numericUpD_Offset1").Value = 1234;
                 p.C<NumericUpDown>("numericUpD_CourseTotale").Value = 30000;
                 p.C<NumericUpDown>("numericUpD_ErrTorqueMaint1").Value = 321;
-                List<string> boxes = Boxes(() => p.C<Button>("button_LoadPro").PerformClick());
+                List<string> boxes = Dialogs.Answer(() => p.C<Button>("button_LoadPro").PerformClick());
 
                 Assert.Equal(new[] { "Loading Completed" }, boxes);
                 Assert.Equal(100, p.C<ProgressBar>("progressBar1").Value);
@@ -258,7 +222,7 @@ namespace Tests
             File.Delete("Dico_SS.xml");
             using (Page p = new Page(null))
             {
-                List<string> boxes = Boxes(() => p.C<Button>("button_LoadPro").PerformClick());
+                List<string> boxes = Dialogs.Answer(() => p.C<Button>("button_LoadPro").PerformClick());
                 Assert.Equal(new[] { "Veuillez connecter votre moteur" }, boxes);
                 Assert.Equal(0, p.C<ProgressBar>("progressBar1").Value);
                 Assert.True(File.Exists("Dico_SS.xml"));
@@ -290,7 +254,7 @@ namespace Tests
             List<string> boxes = null;
             using (Page p = new Page(NoPort))
             {
-                boxes = Boxes(() => Repo.Pump(1300));
+                boxes = Dialogs.Answer(() => Repo.Pump(1300));
                 Assert.Equal(Color.Red, p.C<Monitoring_ES.Control_MoES>("control_MoES1").textBox_EtatConn.BackColor);
                 Assert.True(p.C<bool>("flagCom"));
                 p.C<RadioButton>("radio_Type6").PerformClick();
@@ -325,7 +289,7 @@ namespace Tests
                 Assert.True(p.C<Button>("button_SaveData").Enabled);
                 Assert.False(p.C<System.IO.Ports.SerialPort>("SPTest").IsOpen);
 
-                FileDialog(file, () => p.C<Button>("button_SaveData").PerformClick());
+                Dialogs.Answer(() => p.C<Button>("button_SaveData").PerformClick(), file);
             }
             string[] lines = File.ReadAllLines(file);
             Assert.Equal("Time (ms); Motor Torque (mN.m); Position Setpoint (pulses); Real Position (pulses);", lines[0]);
@@ -342,7 +306,7 @@ namespace Tests
             using (Page p = new Page(MotorStandIn.Link))
             {
                 Repo.Pump(1200);
-                List<string> boxes = Boxes(() => p.C<Button>("button_Stop").PerformClick());
+                List<string> boxes = Dialogs.Answer(() => p.C<Button>("button_Stop").PerformClick());
                 Assert.Contains(motor.Frames(), l => l.StartsWith("43 24 40 00 00 00 00 04"));
                 Assert.Equal(new[] { StopText }, boxes);
                 Assert.False(p.C<System.IO.Ports.SerialPort>("SPTest").IsOpen);
@@ -355,7 +319,7 @@ namespace Tests
         {
             using (Page p = new Page(NoPort))
             {
-                List<string> boxes = Boxes(() => p.C<Button>("button_Stop").PerformClick());
+                List<string> boxes = Dialogs.Answer(() => p.C<Button>("button_Stop").PerformClick());
                 Assert.Equal(new[] { NoMotor }, boxes);
                 Assert.False(p.C<bool>("flagCom"));
             }

@@ -37,22 +37,9 @@ namespace Tests
         {
             if (Environment.GetEnvironmentVariable("PLUGINS_MOUNTED") == "1")
                 return;
-            // One test run at a time owns that link (several checkouts may test on one machine):
-            // the lock is held until the test process ends.
-            if (lockFd == 0)
-            {
-                lockFd = open("/tmp/plugins-link.lock", 0x42, 0x1B6);
-                flock(lockFd, 2);
-            }
             string link = Path.Combine(Application.StartupPath, "Plugins");
             Process.Start("ln", "-sfn " + Path.Combine(Out, "Plugins") + " " + link).WaitForExit();
         }
-
-        static int lockFd;
-        [System.Runtime.InteropServices.DllImport("libc")]
-        static extern int open(string path, int flags, int mode);
-        [System.Runtime.InteropServices.DllImport("libc")]
-        static extern int flock(int fd, int operation);
 
         /// <summary>
         /// Pumps the message loop for the given time so forms, timers and handlers run.
@@ -111,29 +98,33 @@ namespace Tests
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
         /// <summary>
-        /// Runs an action that may open message boxes or a save dialog: each message box is closed
-        /// (its text kept), the save dialog gets the given file name and is confirmed.
+        /// Runs an action that may open message boxes or file dialogs: each message box is closed
+        /// (its text kept), a file dialog gets the given file name and is confirmed.
         /// </summary>
-        public static List<string> Answer(Action action, string saveAs = null)
+        public static List<string> Answer(Action action, string file = null)
         {
+            // Mono's file dialog falls back to the desktop folder and refuses any name while it is missing
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             List<string> messages = new List<string>();
+            int tries = 0;
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
             t.Tick += delegate
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         messages.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
                         f.Close();
                     }
+                    else if (f.GetType().Name == "DialogForm" && f.Visible && ++tries > 20)
+                        f.Close();
                     else if (f.GetType().Name == "DialogForm" && f.Visible)
                     {
-                        FileDialog d = (FileDialog)f.GetType().GetField("owner", Any).GetValue(f);
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(d)).Text = saveAs;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Any).Invoke(d, new object[] { null, EventArgs.Empty });
+                        // clicked outside the tick, so a message box the dialog opens is answered too
+                        All(f).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = file;
+                        Button ok = All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open");
+                        f.BeginInvoke((Action)ok.PerformClick);
                     }
-                }
             };
             t.Start();
             try { action(); }
@@ -141,5 +132,14 @@ namespace Tests
             return messages;
         }
 
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control k in c.Controls)
+            {
+                yield return k;
+                foreach (Control g in All(k))
+                    yield return g;
+            }
+        }
     }
 }

@@ -57,45 +57,9 @@ namespace Tests
         /// <summary>
         /// Runs act while every message box that opens is read and closed (closing answers Cancel).
         /// </summary>
-        public static List<string> Boxes(Action act)
-        {
-            List<string> texts = new List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(Get<string>(f, "msgbox_text"));
-                        f.Close();
-                    }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-            return texts;
-        }
-
         /// <summary>
         /// Runs act and answers the file dialog it opens with the given path.
         /// </summary>
-        public static void SaveAs(string path, Action act)
-        {
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "DialogForm")
-                    {
-                        t.Stop();
-                        object dialog = Get<object>(f, "owner");
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
-                    }
-            };
-            t.Start();
-            try { act(); } finally { t.Dispose(); }
-        }
-
         public static string Help(Main_Struct main)
         {
             return Get<RichTextBox>(main, "richTextBox1").Text;
@@ -238,7 +202,7 @@ namespace Tests
                 UserControl page;
                 using (Main_Struct main = SpeedPages.Open("EV102_plugin", MotorStandIn.Link, out page))
                 {
-                    List<string> boxes = SpeedPages.Boxes(() => F<Button>(page, "button_Stop").PerformClick());
+                    List<string> boxes = Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick());
                     Assert.Contains(motor.Frames(), l => l.StartsWith("43 24 40 00 00 00 00 04"));
                     Assert.Equal(new[] { "You just did an urgent STOP.  To restart the motor, you have to do a voltage supply OFF/ON or a program re-load action." }, boxes);
                     Assert.False(F<bool>(page, "flagCom"));
@@ -270,7 +234,7 @@ namespace Tests
             // no port chosen: both buttons do nothing
             using (Main_Struct main = SpeedPages.Open("EV102_plugin", null, out page))
             {
-                List<string> boxes = SpeedPages.Boxes(() =>
+                List<string> boxes = Dialogs.Answer(() =>
                 {
                     F<Button>(page, "button_Stop").PerformClick();
                     SpeedPages.Raise(F<Button>(page, "button_CourbeTrace"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
@@ -284,7 +248,7 @@ namespace Tests
             {
                 F<NumericUpDown>(page, "numUp_Duree").Value = 1;
                 F<NumericUpDown>(page, "numericUpDown_Com").Value = 100;
-                List<string> boxes = SpeedPages.Boxes(() =>
+                List<string> boxes = Dialogs.Answer(() =>
                 {
                     F<Button>(page, "button_Stop").PerformClick();
                     SpeedPages.Raise(F<Button>(page, "button_CourbeTrace"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));

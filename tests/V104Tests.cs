@@ -127,7 +127,7 @@ namespace Tests
             UserControl page;
             using (Main_Struct main = SpeedPages.Open("EV104_plugin", MotorStandIn.Link, out page))
             {
-                List<string> boxes = SpeedPages.Boxes(() => Repo.Pump(2600));
+                List<string> boxes = Dialogs.Answer(() => Repo.Pump(2600));
                 F<Timer>(page, "timer1").Stop();
                 // Cancel leaves the polling off: one question, however many ticks
                 Assert.Equal(new[] { " Moteur non détecté ." }, boxes);
@@ -169,7 +169,7 @@ namespace Tests
                 {
                     F<Timer>(page, "timer1").Stop();
                     Capture(page, 1, 250);
-                    SpeedPages.SaveAs(file, () => SpeedPages.Raise(F<Button>(page, "button_SaveData"), "OnClick", EventArgs.Empty));
+                    Dialogs.Answer(() => SpeedPages.Raise(F<Button>(page, "button_SaveData"), "OnClick", EventArgs.Empty), file);
                 }
             }
             string[] lines = File.ReadAllLines(file);
@@ -188,7 +188,7 @@ namespace Tests
                 {
                     Repo.Pump(1200);
                     Assert.Equal("1000", Monitor(page).textBox_VitRe.Text);
-                    List<string> boxes = SpeedPages.Boxes(() => F<Button>(page, "button_Stop").PerformClick());
+                    List<string> boxes = Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick());
                     Assert.Single(boxes);
                     Assert.Contains(motor.Frames(), l => l.StartsWith("43 24 40 00 00 00 00 04"));
                     // the stand-in stops; the next status poll shows it

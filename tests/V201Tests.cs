@@ -73,31 +73,6 @@ namespace Tests
         /// Runs act while every message box is answered (its text kept; closing answers Cancel) and
         /// a file dialog is given the file name and confirmed.
         /// </summary>
-        static List<string> Answer(Action act, string file = null)
-        {
-            List<string> texts = new List<string>();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(F<string>(f, "msgbox_text"));
-                        f.Close();
-                    }
-                    else if (f.GetType().Name == "DialogForm" && f.Visible)
-                    {
-                        object dialog = F<object>(f, "owner");
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = file;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
-                    }
-            };
-            t.Start();
-            try { act(); }
-            finally { t.Dispose(); }
-            return texts;
-        }
-
         /// <summary>
         /// The page as the host builds it (plug-in created, Host set, port given), shown in a
         /// window so Load runs.
@@ -167,7 +142,7 @@ namespace Tests
             Radio(page, "radioBu_E6ANA5").PerformClick();
 
             string file = Path.Combine(dir, "saved.xml");
-            Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click"), file);
+            Dialogs.Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click"), file);
 
             Dico_V201 d = ReadDico(file);
             Assert.Equal("EV201_plugin", d.AppName_File.MyDataValue_File);
@@ -198,13 +173,13 @@ namespace Tests
             Radio(page, "radioButton_Enchained").Checked = true;
             Radio(page, "radioB_ErrCibleMCoupL").Checked = true;
             string file = Path.Combine(dir, "project.xml");
-            Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click"), file);
+            Dialogs.Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click"), file);
             main.Dispose();
             ClearStaticEvents();
 
             // File > Open finds the page from the two names in the file and hands it the path
             OpenFromMain(null);
-            Answer(() => Call(main, "ouvrirToolStripMenuItem_Click"), file);
+            Dialogs.Answer(() => Call(main, "ouvrirToolStripMenuItem_Click"), file);
             page = (UserControl)F<Panel>(main, "panel1").Controls[0];
 
             Assert.Equal(1500m, Num(page, "numericUpD_SpeedMin4").Value);
@@ -232,7 +207,7 @@ namespace Tests
                 Num(page, "numericUpD_Pos4").Value = -1234;
                 Num(page, "numericUpD_Acc8").Value = 2500;
 
-                List<string> messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+                List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
 
                 Assert.Equal(new[] { "Loading Completed" }, messages);
                 Assert.Equal(100, F<ProgressBar>(page, "progressBar1").Value);
@@ -309,7 +284,7 @@ namespace Tests
                 Assert.True(F<System.Windows.Forms.Timer>(page, "timer1").Enabled);
 
                 string file = Path.Combine(dir, "curve.txt");
-                Answer(() => F<Button>(page, "button_SaveData").PerformClick(), file);
+                Dialogs.Answer(() => F<Button>(page, "button_SaveData").PerformClick(), file);
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(n + 1, lines.Length);
                 Assert.Equal("Time (ms); Motor Torque (mN.m);Position Setpoint (Pulses);Real Position (Pulses); Real Speed (rpm); ", lines[0]);
@@ -326,7 +301,7 @@ namespace Tests
                 UserControl page = Open(MotorStandIn.Link);
                 F<System.Windows.Forms.Timer>(page, "timer1").Stop();
 
-                List<string> messages = Answer(() => F<Button>(page, "button_Stop").PerformClick());
+                List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick());
 
                 Assert.StartsWith("You just did an urgent STOP.", messages.Single());
                 Assert.StartsWith(Stop, motor.Frames().Last());
@@ -409,7 +384,7 @@ namespace Tests
         public void WithNoMotorTheLinkShowsRedAndThePageStaysUsable()
         {
             UserControl page = null;
-            List<string> messages = Answer(() => { page = Open("/dev/ttyUSB_none"); Repo.Pump(700); });
+            List<string> messages = Dialogs.Answer(() => { page = Open("/dev/ttyUSB_none"); Repo.Pump(700); });
 
             Assert.Equal(new[] { " Moteur non détecté ." }, messages);
             Assert.Equal(Color.Red, F<Control_MoES>(page, "control_MoES1").textBox_EtatConn.BackColor);
@@ -419,7 +394,7 @@ namespace Tests
             Assert.True(F<Button>(page, "button_CourbeTrace").Enabled);
             Assert.False(F<System.ComponentModel.BackgroundWorker>(page, "bgwDesign").IsBusy);
             // sending cannot open the port: the user is told and nothing claims success
-            messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+            messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
             Assert.Equal(new[] { "You need to connect your motor." }, messages);
             Assert.True(F<Button>(page, "button_Stop").Enabled);
         }
@@ -429,8 +404,8 @@ namespace Tests
         {
             UserControl page = Open(null);
 
-            Assert.Empty(Answer(() => F<Button>(page, "button_Stop").PerformClick()));
-            List<string> messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+            Assert.Empty(Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick()));
+            List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
             Assert.Equal(new[] { "You need to connect your motor." }, messages);
             Assert.Equal(0, F<ProgressBar>(page, "progressBar1").Value);
         }
@@ -444,7 +419,7 @@ namespace Tests
                 UserControl page = Open(MotorStandIn.Link);
                 F<System.Windows.Forms.Timer>(page, "timer1").Stop();
 
-                List<string> messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+                List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
                 Assert.StartsWith("Vous ne pouvez utiliser ce programme", messages.Single());
                 Assert.DoesNotContain(motor.Frames(), l => l.StartsWith("43 ") || l.StartsWith("60 "));
                 Assert.False(File.Exists("Dico_SS.xml"));

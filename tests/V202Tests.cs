@@ -64,46 +64,6 @@ namespace Tests
         /// Runs act while every message box is answered (its text kept) and every other dialog
         /// (a file dialog) is given the file name and confirmed.
         /// </summary>
-        static List<string> Answer(Action act, string file = null)
-        {
-            // Mono's file dialog falls back to the desktop folder and refuses any name while it is missing
-            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
-            List<string> texts = new List<string>();
-            int tries = 0;
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        texts.Add(F<string>(f, "msgbox_text"));
-                        f.Close();
-                    }
-                    else if (f.GetType().Name == "DialogForm" && f.Visible && ++tries > 20)
-                        f.Close();
-                    else if (f.GetType().Name == "DialogForm" && f.Visible)
-                    {
-                        All(f).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = file;
-                        Button ok = All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open");
-                        f.BeginInvoke((Action)ok.PerformClick);
-                    }
-            };
-            t.Start();
-            try { act(); }
-            finally { t.Dispose(); }
-            return texts;
-        }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control k in c.Controls)
-            {
-                yield return k;
-                foreach (Control g in All(k))
-                    yield return g;
-            }
-        }
-
         /// <summary>
         /// The page as the host builds it (plug-in created, Host set, port and configuration given),
         /// shown in a window so Load runs.
@@ -199,7 +159,7 @@ namespace Tests
                 new XmlSerializer(typeof(Dico_V201)).Serialize(w, d);
 
             NewMain();
-            Answer(() => Call(main, "ouvrirToolStripMenuItem_Click", null, EventArgs.Empty), file);
+            Dialogs.Answer(() => Call(main, "ouvrirToolStripMenuItem_Click", null, EventArgs.Empty), file);
             UserControl page = (UserControl)F<Panel>(main, "panel1").Controls[0];
 
             Assert.Equal("AB12", F<MaskedTextBox>(page, "maskedTextBox_NameProj").Text);
@@ -234,7 +194,7 @@ namespace Tests
             Radio(page, "radioBu_E2L").Checked = true;
             string file = Path.Combine(dir, "saved.xml");
 
-            Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click", null, EventArgs.Empty), file);
+            Dialogs.Answer(() => Call(main, "Evt_enregistrerSousToolStripMenuItem_Click", null, EventArgs.Empty), file);
 
             Dico_V201 d = ReadDico(file);
             Assert.Equal("EV202_plugin", d.AppName_File.MyDataValue_File);
@@ -258,7 +218,7 @@ namespace Tests
                 Radio(page, "radioBu_E5ANA5").PerformClick();
                 Num(page, "ConditionADC_IN5").Value = 2.5m;
 
-                List<string> messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+                List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
 
                 Assert.Equal(new[] { "Loading Completed" }, messages);
                 Assert.Equal(100, F<ProgressBar>(page, "progressBar1").Value);
@@ -345,7 +305,7 @@ namespace Tests
                 Assert.True(F<Button>(page, "button_LoadPro").Enabled);
 
                 string file = Path.Combine(dir, "curve.txt");
-                Answer(() => F<Button>(page, "button_SaveData").PerformClick(), file);
+                Dialogs.Answer(() => F<Button>(page, "button_SaveData").PerformClick(), file);
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(21, lines.Length);
                 Assert.StartsWith("Time (ms);", lines[0]);
@@ -361,7 +321,7 @@ namespace Tests
                 UserControl page = Open(MotorStandIn.Link);
                 F<System.Windows.Forms.Timer>(page, "timer1").Stop();
 
-                List<string> messages = Answer(() => F<Button>(page, "button_Stop").PerformClick());
+                List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick());
 
                 Assert.StartsWith("You just did an urgent STOP.", messages.Single());
                 Assert.StartsWith(Stop, motor.Frames().Last(l => !l.StartsWith("c")));
@@ -445,12 +405,12 @@ namespace Tests
         public void WithNoMotorTheLinkShowsRedAndThePageStaysUsable()
         {
             UserControl page = null;
-            List<string> messages = Answer(() => { page = Open("/dev/ttyUSB_none"); Repo.Pump(700); });
+            List<string> messages = Dialogs.Answer(() => { page = Open("/dev/ttyUSB_none"); Repo.Pump(700); });
 
             Assert.Equal(new[] { " Moteur non détecté ." }, messages);
             Assert.Equal(Color.Red, F<Control_MoES>(page, "control_MoES1").textBox_EtatConn.BackColor);
             // sending cannot open the port: the user is told and nothing claims success
-            messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+            messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
             Assert.Equal(new[] { "You need to connect your motor." }, messages);
             Assert.True(File.Exists("Dico_SS.xml"));
         }
@@ -460,9 +420,9 @@ namespace Tests
         {
             UserControl page = Open(null);
 
-            List<string> messages = Answer(() => F<Button>(page, "button_Stop").PerformClick());
+            List<string> messages = Dialogs.Answer(() => F<Button>(page, "button_Stop").PerformClick());
             Assert.Empty(messages);
-            messages = Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
+            messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
             Assert.Equal(new[] { "You need to connect your motor." }, messages);
             Assert.Equal(0, F<ProgressBar>(page, "progressBar1").Value);
         }
@@ -477,7 +437,7 @@ namespace Tests
                 F<System.Windows.Forms.Timer>(page, "timer1").Stop();
 
                 Assert.False(F<Button>(page, "button_LoadPro").Enabled);
-                List<string> messages = Answer(() => Call(page, "button_LoadPro_Click", null, EventArgs.Empty));
+                List<string> messages = Dialogs.Answer(() => Call(page, "button_LoadPro_Click", null, EventArgs.Empty));
                 Assert.StartsWith("Vous ne pouvez utiliser ce programme", messages.Single());
                 Assert.DoesNotContain(motor.Frames(), l => l.StartsWith("43 ") || l.StartsWith("60 "));
                 Assert.False(File.Exists("Dico_SS.xml"));

@@ -29,7 +29,6 @@ namespace Host
         public Types.AvailablePlugins AvailablePlugins
         {
             get { return colAvailablePlugins; }
-            set { colAvailablePlugins = value; }
         }
 
         /// <summary>
@@ -63,7 +62,6 @@ namespace Host
                 if (!pluginType.IsPublic || pluginType.IsAbstract || !typeof(IPlugin).IsAssignableFrom(pluginType))
                     continue;
                 Types.AvailablePlugin newPlugin = new Types.AvailablePlugin();
-                newPlugin.AssemblyPath = FileName;
                 newPlugin.Instance = (IPlugin)Activator.CreateInstance(pluginType);
                 newPlugin.Instance.Host = this;
                 newPlugin.Instance.Initialize();
@@ -131,12 +129,11 @@ namespace Host
         }
 
         /// <summary>
-        /// Un plugin chargé et le chemin de sa dll
+        /// Un plugin chargé
         /// </summary>
         public class AvailablePlugin
         {
             public IPlugin Instance;
-            public string AssemblyPath;
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Plugin_V201
 				// flag_Chargement is cleared on entry, so the completion message appears only if
 				// it becomes true while this save runs.
 				flag_Chargement=false;
-				Dico_V201 myDico = new Dico_V201();
+				Dico_V201 myDico;
 				
 			 	// flagCom is held true for the duration of the save and released at the end.
 			 	flagCom = true;
@@ -37,173 +37,7 @@ namespace Plugin_V201
 				// The Stop button is disabled while the file is written and re-enabled afterwards.
 				button_Stop.Enabled = false;
 
-				Trame_AppName_File AppName_V = new Trame_AppName_File("EV201_plugin");
-				Trame_AppName_Folder FolderName_V = new Trame_AppName_Folder("NVitesse_V200");
-				Trame_ChoiceApp AppChoiceApp = new Trame_ChoiceApp(0x01,0x02);
-				Trame_ProjectName ProjetName_Text = new Trame_ProjectName(maskedTextBox_NameProj.Text);
-				Trame_IOConfigV201 IOConfigV200 = new Trame_IOConfigV201(
-					radioBu_E1L.Checked, 		
-					radioBu_E1H.Checked,
-					radioBu_E2L.Checked,
-					radioBu_E2H.Checked, 
-					radioBu_E3L.Checked,
-					radioBu_E3H.Checked,
-					false,
-					true,
-					false,
-					true, 
-					false,
-					true,
-					radioBu_E5PWM.Checked,
-					radioBu_E5ANA5.Checked,
-					radioBu_E5ANA10.Checked, 
-					radioBu_E6Pwm.Checked,					
-					radioBu_E6ANA5.Checked,
-					radioBu_E6ANA10.Checked,
-					true,
-					false,
-					false,
-					false, 					
-					false,
-					false,
-					false,
-					false,
-					false,
-					false,
-
-					true,
-					false
-					);
-				Trame_SpeedListe_V9 SpeedListe_V9 ;
-				// 0 means chained mode and 1 means stop mode. InitConfigV201 maps 0 back to
-				// chained and any other value to stop.
-				if (radioButton_Enchained.Checked) SpeedListe_V9 = new Trame_SpeedListe_V9(0);
-				else SpeedListe_V9 = new Trame_SpeedListe_V9(1);
-				Trame_PositListe_P1 PositListe_P1 = new Trame_PositListe_P1((Int32)numericUpD_Pos1.Value);
-				Trame_PositListe_P2 PositListe_P2 = new Trame_PositListe_P2((Int32)numericUpD_Pos2.Value);
-				Trame_PositListe_P3 PositListe_P3 = new Trame_PositListe_P3((Int32)numericUpD_Pos3.Value);
-				Trame_PositListe_P4 PositListe_P4 = new Trame_PositListe_P4((Int32)numericUpD_Pos4.Value);
-				Trame_PositListe_P5 PositListe_P5 = new Trame_PositListe_P5((Int32)numericUpD_Pos5.Value);
-				// Explicit decimal-to-UInt16 casts drop the fractional part and throw
-				// OverflowException outside 0 to 65535. The control ranges must stay within that.
-				Trame_SpeedListe_V1 SpeedListe_V1 = new Trame_SpeedListe_V1((UInt16)numericUpD_SpeedMin1.Value);
-				Trame_SpeedListe_V2 SpeedListe_V2 = new Trame_SpeedListe_V2((UInt16)numericUpD_SpeedMax1.Value);
-				Trame_SpeedListe_V3 SpeedListe_V3 = new Trame_SpeedListe_V3((UInt16)numericUpD_SpeedMin2.Value);
-				Trame_SpeedListe_V4 SpeedListe_V4 = new Trame_SpeedListe_V4((UInt16)numericUpD_SpeedMax2.Value);
-				Trame_SpeedListe_V5 SpeedListe_V5 = new Trame_SpeedListe_V5((UInt16)numericUpD_SpeedMin3.Value);
-				Trame_SpeedListe_V6 SpeedListe_V6 = new Trame_SpeedListe_V6((UInt16)numericUpD_SpeedMax3.Value);
-				Trame_SpeedListe_V7 SpeedListe_V7 = new Trame_SpeedListe_V7((UInt16)numericUpD_SpeedMin4.Value);
-				Trame_SpeedListe_V8 SpeedListe_V8 = new Trame_SpeedListe_V8((UInt16)numericUpD_SpeedMax4.Value);
-				Trame_SpeedListe_V11 SpeedListe_V11 = new Trame_SpeedListe_V11((UInt16)numericUpD_Speed1.Value);
-				Trame_SpeedListe_V12 SpeedListe_V12 = new Trame_SpeedListe_V12((UInt16)numericUpD_Speed2.Value);
-				Trame_SpeedListe_V13 SpeedListe_V13 = new Trame_SpeedListe_V13((UInt16)numericUpD_Speed3.Value);
-				Trame_SpeedListe_V14 SpeedListe_V14 = new Trame_SpeedListe_V14((UInt16)numericUpD_Speed4.Value);
-				Trame_AccPente_A1 AccPente_V1 = new Trame_AccPente_A1((UInt16)numericUpD_Acc1.Value);
-				Trame_AccPente_A2 AccPente_V2 = new Trame_AccPente_A2((UInt16)numericUpD_Acc2.Value);
-				Trame_AccPente_A3 AccPente_V3 = new Trame_AccPente_A3((UInt16)numericUpD_Acc3.Value);
-				Trame_AccPente_A4 AccPente_V4 = new Trame_AccPente_A4((UInt16)numericUpD_Acc4.Value);
-				Trame_AccPente_A5 AccPente_V5 = new Trame_AccPente_A5((UInt16)numericUpD_Acc5.Value);
-				Trame_AccPente_A6 AccPente_V6 = new Trame_AccPente_A6((UInt16)numericUpD_Acc6.Value);
-				Trame_AccPente_A7 AccPente_V7 = new Trame_AccPente_A7((UInt16)numericUpD_Acc7.Value);
-				Trame_AccPente_A8 AccPente_V8 = new Trame_AccPente_A8((UInt16)numericUpD_Acc8.Value);
-				Trame_DecPente_A1 DecPente_V1 = new Trame_DecPente_A1((UInt16)numericUpD_Decc1.Value);
-				Trame_DecPente_A2 DecPente_V2 = new Trame_DecPente_A2((UInt16)numericUpD_Decc2.Value);
-				Trame_DecPente_A3 DecPente_V3 = new Trame_DecPente_A3((UInt16)numericUpD_Decc3.Value);
-				Trame_DecPente_A4 DecPente_V4 = new Trame_DecPente_A4((UInt16)numericUpD_Decc4.Value);
-				Trame_DecPente_A5 DecPente_V5 = new Trame_DecPente_A5((UInt16)numericUpD_Decc5.Value);
-				Trame_DecPente_A6 DecPente_V6 = new Trame_DecPente_A6((UInt16)numericUpD_Decc6.Value);
-				Trame_DecPente_A7 DecPente_V7 = new Trame_DecPente_A7((UInt16)numericUpD_Decc7.Value);
-				Trame_DecPente_A8 DecPente_V8 = new Trame_DecPente_A8((UInt16)numericUpD_Decc8.Value);
-				// These controller constants are fixed here and do not depend on the UI, so every
-				// save writes the same values.
-				Trame_Speed_Kt Speed_Kt = new Trame_Speed_Kt((UInt32)62);
-				Trame_Torque_Kp Torque_Kp = new Trame_Torque_Kp((float)0.008477);
-				Trame_Torque_Kc Torque_Kc = new Trame_Torque_Kc((float)0.99999);
-				Trame_Torque_Ki Torque_Ki = new Trame_Torque_Ki((float)0.000162);
-				Trame_Torque_DoutMax Torque_DoutMax = new Trame_Torque_DoutMax((float)0.86);
-				Trame_Nominal_Torque Nominal_Torque = new Trame_Nominal_Torque((UInt16)numericUpD_TorqueNom.Value);
-				Trame_MaxPic_Torque MaxPic_Torque = new Trame_MaxPic_Torque((UInt16)numericUpD_TorqueMax.Value);
-				Trame_TimePic TimePic = new Trame_TimePic((UInt16)numericUpD_TorqueTime.Value);
-				Trame_OverVoltage OverVoltage = new Trame_OverVoltage((UInt16)Value_SurTension.Value);
-				Trame_Time_Error Time_Error = new Trame_Time_Error((UInt16)numericUpD_ErrorTime.Value);
-				// Casting through UInt16 first limits this value to 0 to 65535 before it is
-				// widened to Int32.
-				Trame_OscillationADC OscillationADC = new Trame_OscillationADC((Int32)(UInt16)numericUpD_OscillationADC.Value);
-				Trame_Posit_Preci Posit_Preci = new Trame_Posit_Preci((UInt32)numericUpD_PosiPreci.Value);
-				Trame_Position_Kp Position_Kp = new Trame_Position_Kp(   (float)numericUpD_PosKp.Value);
-				Trame_Position_Ki Position_Ki = new Trame_Position_Ki(   (float)numericUpD_PosKi.Value);
-				Trame_Position_Kd Position_Kd = new Trame_Position_Kd(   (float)numericUpD_PosKd.Value);
-				Trame_OutLargeurTopCodeur OutLargeurTopCodeur = new Trame_OutLargeurTopCodeur((UInt16)numericUpD_DureePulse.Value);
-				Trame_Out_Error Out_ErrorConfig= new Trame_Out_Error(
-					radioB_ErrMaxMEss.Checked, 
-					radioB_ErrMaxMCoupM.Checked, 
-					radioB_ErrMaxMCoupL.Checked, 
-					radioB_ErrCibleMEss.Checked, 
-					radioB_ErrCibleMCoupM.Checked, 
-					radioB_ErrCibleMCoupL.Checked
-					);
-				Trame_TorqueHolding_Error TorqueGMaintient_Error = new Trame_TorqueHolding_Error((UInt16)numericUpD_ErrTorqueMaint1.Value);
-				Trame_SaveFlash SaveFlash = new Trame_SaveFlash();
-				
-				
-				myDico.AppName_File = AppName_V;
-				myDico.AppName_Folder = FolderName_V;
-				myDico.ChoiceApp = AppChoiceApp;
-				myDico.ProjectName = ProjetName_Text;
-				myDico.IOConfigV201= IOConfigV200;
-				myDico.SpeedListe_V9 = SpeedListe_V9 ;
-				myDico.PositListe_P1 = PositListe_P1;
-				myDico.PositListe_P2 = PositListe_P2;
-				myDico.PositListe_P3 = PositListe_P3;
-				myDico.PositListe_P4 = PositListe_P4;
-				myDico.PositListe_P5 = PositListe_P5;
-				myDico.SpeedListe_V1 = SpeedListe_V1;
-				myDico.SpeedListe_V2 = SpeedListe_V2;
-				myDico.SpeedListe_V3 = SpeedListe_V3;
-				myDico.SpeedListe_V4 = SpeedListe_V4;
-				myDico.SpeedListe_V5 = SpeedListe_V5;
-				myDico.SpeedListe_V6 = SpeedListe_V6;
-				myDico.SpeedListe_V7 = SpeedListe_V7;
-				myDico.SpeedListe_V8 = SpeedListe_V8;
-				myDico.SpeedListe_V11 = SpeedListe_V11;
-				myDico.SpeedListe_V12 = SpeedListe_V12;
-				myDico.SpeedListe_V13 = SpeedListe_V13;
-				myDico.SpeedListe_V14 = SpeedListe_V14;
-				myDico.AccPente_A1 = AccPente_V1;
-				myDico.AccPente_A2 = AccPente_V2;
-				myDico.AccPente_A3 = AccPente_V3;
-				myDico.AccPente_A4 = AccPente_V4;
-				myDico.AccPente_A5 = AccPente_V5;
-				myDico.AccPente_A6 = AccPente_V6;
-				myDico.AccPente_A7 = AccPente_V7;
-				myDico.AccPente_A8 = AccPente_V8;
-				myDico.DecPente_A1 = DecPente_V1;
-				myDico.DecPente_A2 = DecPente_V2;
-				myDico.DecPente_A3 = DecPente_V3;
-				myDico.DecPente_A4 = DecPente_V4;
-				myDico.DecPente_A5 = DecPente_V5;
-				myDico.DecPente_A6 = DecPente_V6;
-				myDico.DecPente_A7 = DecPente_V7;
-				myDico.DecPente_A8 = DecPente_V8;
-				myDico.Speed_Kt = Speed_Kt;
-				myDico.Torque_Kp = Torque_Kp ;
-				myDico.Torque_Kc = Torque_Kc;
-				myDico.Torque_Ki = Torque_Ki;
-				myDico.Torque_DoutMax = Torque_DoutMax;
-				myDico.Nominal_Torque = Nominal_Torque;
-				myDico.MaxPic_Torque = MaxPic_Torque ;
-				myDico.TimePic = TimePic;
-				myDico.OverVoltage = OverVoltage;
-				myDico.Time_Error= Time_Error;
-				myDico.OscillationADC = OscillationADC;
-				myDico.Posit_Preci = Posit_Preci;
-				myDico.Position_Kp = Position_Kp;
-				myDico.Position_Ki = Position_Ki;
-				myDico.Position_Kd = Position_Kd;
-				myDico.OutLargeurTopCodeur = OutLargeurTopCodeur ;
-				myDico.Out_Error = Out_ErrorConfig;
-				myDico.TorqueHolding_Error = TorqueGMaintient_Error;
-				myDico.SaveFlash = SaveFlash;
+				myDico = BuildDico();
 				
 				XmlSerializer xsdico = new XmlSerializer(typeof(Dico_V201));
 				// The relative path resolves against the process's current directory, and any
@@ -220,6 +54,182 @@ namespace Plugin_V201
 					MessageBox.Show(Text_Bouton, "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Builds the page's Dico_V201: SaveDico writes it to Dico_SS.xml and the load sends it.
+		/// </summary>
+		private Dico_V201 BuildDico()
+		{
+			Dico_V201 myDico = new Dico_V201();
+			Trame_AppName_File AppName_V = new Trame_AppName_File("EV201_plugin");
+			Trame_AppName_Folder FolderName_V = new Trame_AppName_Folder("NVitesse_V200");
+			Trame_ChoiceApp AppChoiceApp = new Trame_ChoiceApp(0x01,0x02);
+			Trame_ProjectName ProjetName_Text = new Trame_ProjectName(maskedTextBox_NameProj.Text);
+			Trame_IOConfigV201 IOConfigV200 = new Trame_IOConfigV201(
+				radioBu_E1L.Checked, 		
+				radioBu_E1H.Checked,
+				radioBu_E2L.Checked,
+				radioBu_E2H.Checked, 
+				radioBu_E3L.Checked,
+				radioBu_E3H.Checked,
+				false,
+				true,
+				false,
+				true, 
+				false,
+				true,
+				radioBu_E5PWM.Checked,
+				radioBu_E5ANA5.Checked,
+				radioBu_E5ANA10.Checked, 
+				radioBu_E6Pwm.Checked,					
+				radioBu_E6ANA5.Checked,
+				radioBu_E6ANA10.Checked,
+				true,
+				false,
+				false,
+				false, 					
+				false,
+				false,
+				false,
+				false,
+				false,
+				false,
+
+				true,
+				false
+				);
+			Trame_SpeedListe_V9 SpeedListe_V9 ;
+			// 0 means chained mode and 1 means stop mode. InitConfigV201 maps 0 back to
+			// chained and any other value to stop.
+			if (radioButton_Enchained.Checked) SpeedListe_V9 = new Trame_SpeedListe_V9(0);
+			else SpeedListe_V9 = new Trame_SpeedListe_V9(1);
+			Trame_PositListe_P1 PositListe_P1 = new Trame_PositListe_P1((Int32)numericUpD_Pos1.Value);
+			Trame_PositListe_P2 PositListe_P2 = new Trame_PositListe_P2((Int32)numericUpD_Pos2.Value);
+			Trame_PositListe_P3 PositListe_P3 = new Trame_PositListe_P3((Int32)numericUpD_Pos3.Value);
+			Trame_PositListe_P4 PositListe_P4 = new Trame_PositListe_P4((Int32)numericUpD_Pos4.Value);
+			Trame_PositListe_P5 PositListe_P5 = new Trame_PositListe_P5((Int32)numericUpD_Pos5.Value);
+			// Explicit decimal-to-UInt16 casts drop the fractional part and throw
+			// OverflowException outside 0 to 65535. The control ranges must stay within that.
+			Trame_SpeedListe_V1 SpeedListe_V1 = new Trame_SpeedListe_V1((UInt16)numericUpD_SpeedMin1.Value);
+			Trame_SpeedListe_V2 SpeedListe_V2 = new Trame_SpeedListe_V2((UInt16)numericUpD_SpeedMax1.Value);
+			Trame_SpeedListe_V3 SpeedListe_V3 = new Trame_SpeedListe_V3((UInt16)numericUpD_SpeedMin2.Value);
+			Trame_SpeedListe_V4 SpeedListe_V4 = new Trame_SpeedListe_V4((UInt16)numericUpD_SpeedMax2.Value);
+			Trame_SpeedListe_V5 SpeedListe_V5 = new Trame_SpeedListe_V5((UInt16)numericUpD_SpeedMin3.Value);
+			Trame_SpeedListe_V6 SpeedListe_V6 = new Trame_SpeedListe_V6((UInt16)numericUpD_SpeedMax3.Value);
+			Trame_SpeedListe_V7 SpeedListe_V7 = new Trame_SpeedListe_V7((UInt16)numericUpD_SpeedMin4.Value);
+			Trame_SpeedListe_V8 SpeedListe_V8 = new Trame_SpeedListe_V8((UInt16)numericUpD_SpeedMax4.Value);
+			Trame_SpeedListe_V11 SpeedListe_V11 = new Trame_SpeedListe_V11((UInt16)numericUpD_Speed1.Value);
+			Trame_SpeedListe_V12 SpeedListe_V12 = new Trame_SpeedListe_V12((UInt16)numericUpD_Speed2.Value);
+			Trame_SpeedListe_V13 SpeedListe_V13 = new Trame_SpeedListe_V13((UInt16)numericUpD_Speed3.Value);
+			Trame_SpeedListe_V14 SpeedListe_V14 = new Trame_SpeedListe_V14((UInt16)numericUpD_Speed4.Value);
+			Trame_AccPente_A1 AccPente_V1 = new Trame_AccPente_A1((UInt16)numericUpD_Acc1.Value);
+			Trame_AccPente_A2 AccPente_V2 = new Trame_AccPente_A2((UInt16)numericUpD_Acc2.Value);
+			Trame_AccPente_A3 AccPente_V3 = new Trame_AccPente_A3((UInt16)numericUpD_Acc3.Value);
+			Trame_AccPente_A4 AccPente_V4 = new Trame_AccPente_A4((UInt16)numericUpD_Acc4.Value);
+			Trame_AccPente_A5 AccPente_V5 = new Trame_AccPente_A5((UInt16)numericUpD_Acc5.Value);
+			Trame_AccPente_A6 AccPente_V6 = new Trame_AccPente_A6((UInt16)numericUpD_Acc6.Value);
+			Trame_AccPente_A7 AccPente_V7 = new Trame_AccPente_A7((UInt16)numericUpD_Acc7.Value);
+			Trame_AccPente_A8 AccPente_V8 = new Trame_AccPente_A8((UInt16)numericUpD_Acc8.Value);
+			Trame_DecPente_A1 DecPente_V1 = new Trame_DecPente_A1((UInt16)numericUpD_Decc1.Value);
+			Trame_DecPente_A2 DecPente_V2 = new Trame_DecPente_A2((UInt16)numericUpD_Decc2.Value);
+			Trame_DecPente_A3 DecPente_V3 = new Trame_DecPente_A3((UInt16)numericUpD_Decc3.Value);
+			Trame_DecPente_A4 DecPente_V4 = new Trame_DecPente_A4((UInt16)numericUpD_Decc4.Value);
+			Trame_DecPente_A5 DecPente_V5 = new Trame_DecPente_A5((UInt16)numericUpD_Decc5.Value);
+			Trame_DecPente_A6 DecPente_V6 = new Trame_DecPente_A6((UInt16)numericUpD_Decc6.Value);
+			Trame_DecPente_A7 DecPente_V7 = new Trame_DecPente_A7((UInt16)numericUpD_Decc7.Value);
+			Trame_DecPente_A8 DecPente_V8 = new Trame_DecPente_A8((UInt16)numericUpD_Decc8.Value);
+			// These controller constants are fixed here and do not depend on the UI, so every
+			// save writes the same values.
+			Trame_Speed_Kt Speed_Kt = new Trame_Speed_Kt((UInt32)62);
+			Trame_Torque_Kp Torque_Kp = new Trame_Torque_Kp((float)0.008477);
+			Trame_Torque_Kc Torque_Kc = new Trame_Torque_Kc((float)0.99999);
+			Trame_Torque_Ki Torque_Ki = new Trame_Torque_Ki((float)0.000162);
+			Trame_Torque_DoutMax Torque_DoutMax = new Trame_Torque_DoutMax((float)0.86);
+			Trame_Nominal_Torque Nominal_Torque = new Trame_Nominal_Torque((UInt16)numericUpD_TorqueNom.Value);
+			Trame_MaxPic_Torque MaxPic_Torque = new Trame_MaxPic_Torque((UInt16)numericUpD_TorqueMax.Value);
+			Trame_TimePic TimePic = new Trame_TimePic((UInt16)numericUpD_TorqueTime.Value);
+			Trame_OverVoltage OverVoltage = new Trame_OverVoltage((UInt16)Value_SurTension.Value);
+			Trame_Time_Error Time_Error = new Trame_Time_Error((UInt16)numericUpD_ErrorTime.Value);
+			// Casting through UInt16 first limits this value to 0 to 65535 before it is
+			// widened to Int32.
+			Trame_OscillationADC OscillationADC = new Trame_OscillationADC((Int32)(UInt16)numericUpD_OscillationADC.Value);
+			Trame_Posit_Preci Posit_Preci = new Trame_Posit_Preci((UInt32)numericUpD_PosiPreci.Value);
+			Trame_Position_Kp Position_Kp = new Trame_Position_Kp(   (float)numericUpD_PosKp.Value);
+			Trame_Position_Ki Position_Ki = new Trame_Position_Ki(   (float)numericUpD_PosKi.Value);
+			Trame_Position_Kd Position_Kd = new Trame_Position_Kd(   (float)numericUpD_PosKd.Value);
+			Trame_OutLargeurTopCodeur OutLargeurTopCodeur = new Trame_OutLargeurTopCodeur((UInt16)numericUpD_DureePulse.Value);
+			Trame_Out_Error Out_ErrorConfig= new Trame_Out_Error(
+				radioB_ErrMaxMEss.Checked, 
+				radioB_ErrMaxMCoupM.Checked, 
+				radioB_ErrMaxMCoupL.Checked, 
+				radioB_ErrCibleMEss.Checked, 
+				radioB_ErrCibleMCoupM.Checked, 
+				radioB_ErrCibleMCoupL.Checked
+				);
+			Trame_TorqueHolding_Error TorqueGMaintient_Error = new Trame_TorqueHolding_Error((UInt16)numericUpD_ErrTorqueMaint1.Value);
+			Trame_SaveFlash SaveFlash = new Trame_SaveFlash();
+			
+			
+			myDico.AppName_File = AppName_V;
+			myDico.AppName_Folder = FolderName_V;
+			myDico.ChoiceApp = AppChoiceApp;
+			myDico.ProjectName = ProjetName_Text;
+			myDico.IOConfigV201= IOConfigV200;
+			myDico.SpeedListe_V9 = SpeedListe_V9 ;
+			myDico.PositListe_P1 = PositListe_P1;
+			myDico.PositListe_P2 = PositListe_P2;
+			myDico.PositListe_P3 = PositListe_P3;
+			myDico.PositListe_P4 = PositListe_P4;
+			myDico.PositListe_P5 = PositListe_P5;
+			myDico.SpeedListe_V1 = SpeedListe_V1;
+			myDico.SpeedListe_V2 = SpeedListe_V2;
+			myDico.SpeedListe_V3 = SpeedListe_V3;
+			myDico.SpeedListe_V4 = SpeedListe_V4;
+			myDico.SpeedListe_V5 = SpeedListe_V5;
+			myDico.SpeedListe_V6 = SpeedListe_V6;
+			myDico.SpeedListe_V7 = SpeedListe_V7;
+			myDico.SpeedListe_V8 = SpeedListe_V8;
+			myDico.SpeedListe_V11 = SpeedListe_V11;
+			myDico.SpeedListe_V12 = SpeedListe_V12;
+			myDico.SpeedListe_V13 = SpeedListe_V13;
+			myDico.SpeedListe_V14 = SpeedListe_V14;
+			myDico.AccPente_A1 = AccPente_V1;
+			myDico.AccPente_A2 = AccPente_V2;
+			myDico.AccPente_A3 = AccPente_V3;
+			myDico.AccPente_A4 = AccPente_V4;
+			myDico.AccPente_A5 = AccPente_V5;
+			myDico.AccPente_A6 = AccPente_V6;
+			myDico.AccPente_A7 = AccPente_V7;
+			myDico.AccPente_A8 = AccPente_V8;
+			myDico.DecPente_A1 = DecPente_V1;
+			myDico.DecPente_A2 = DecPente_V2;
+			myDico.DecPente_A3 = DecPente_V3;
+			myDico.DecPente_A4 = DecPente_V4;
+			myDico.DecPente_A5 = DecPente_V5;
+			myDico.DecPente_A6 = DecPente_V6;
+			myDico.DecPente_A7 = DecPente_V7;
+			myDico.DecPente_A8 = DecPente_V8;
+			myDico.Speed_Kt = Speed_Kt;
+			myDico.Torque_Kp = Torque_Kp ;
+			myDico.Torque_Kc = Torque_Kc;
+			myDico.Torque_Ki = Torque_Ki;
+			myDico.Torque_DoutMax = Torque_DoutMax;
+			myDico.Nominal_Torque = Nominal_Torque;
+			myDico.MaxPic_Torque = MaxPic_Torque ;
+			myDico.TimePic = TimePic;
+			myDico.OverVoltage = OverVoltage;
+			myDico.Time_Error= Time_Error;
+			myDico.OscillationADC = OscillationADC;
+			myDico.Posit_Preci = Posit_Preci;
+			myDico.Position_Kp = Position_Kp;
+			myDico.Position_Ki = Position_Ki;
+			myDico.Position_Kd = Position_Kd;
+			myDico.OutLargeurTopCodeur = OutLargeurTopCodeur ;
+			myDico.Out_Error = Out_ErrorConfig;
+			myDico.TorqueHolding_Error = TorqueGMaintient_Error;
+			myDico.SaveFlash = SaveFlash;
+			return myDico;
 		}
 
 		/// <summary>

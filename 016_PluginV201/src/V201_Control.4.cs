@@ -96,9 +96,8 @@ namespace Plugin_V201
 
         /// <summary>
         /// Sends the page's parameter set to the motor: the stop frame, every frame of the
-        /// Dico_V201 that SaveDico builds from the page, then the save frame. SaveDico writes that
-        /// set to Dico_SS.xml, and the frames are read back from it, so what is sent is what is
-        /// saved.
+        /// Dico_V201 built from the page (BuildDico), then the save frame; SaveDico writes the same
+        /// set to Dico_SS.xml.
         /// </summary>
         private void button_LoadPro_Click(object sender, EventArgs e)
         {
@@ -131,12 +130,7 @@ namespace Plugin_V201
             }
 
             SaveDico();
-            Dico_V201 Var;
-            XmlSerializer xmlSerializer = new XmlSerializer(typeof(Dico_V201));
-            using (StreamReader reader = new StreamReader("Dico_SS.xml"))
-            {
-                Var = xmlSerializer.Deserialize(reader) as Dico_V201;
-            }
+            Dico_V201 Var = BuildDico();
 
             // Becomes true only when the transfer reaches its end.
             flag_Chargement = false;

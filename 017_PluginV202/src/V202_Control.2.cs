@@ -45,109 +45,13 @@ namespace Plugin_V202
             flag_Chargement = false;
 
             //Creation structure de donnees
-            Dico_V201 Var = new Dico_V201();
+            Dico_V201 Var;
 
             //Meilleure affichage des prises en compte
             progressBar1.Value = 0;
             button_Stop.Enabled = false;
 
-            //UF_Custom
-            Var.AppName_File = new Trame_AppName_File("EV202_plugin");
-            Var.AppName_Folder = new Trame_AppName_Folder("NVitesse_V200");
-
-            //Choix de l'application
-            Var.ChoiceApp = new Trame_ChoiceApp(2, 2);
-
-            //Noms du projet
-            Var.ProjectName = new Trame_ProjectName(maskedTextBox_NameProj.Text);
-
-            //Positions
-            Var.PositListe_P4 = new Trame_PositListe_P4((int)numericUpD_Pos4.Value);
-            Var.PositListe_P5 = new Trame_PositListe_P5((int)numericUpD_Pos5.Value);
-
-            //Vitesses
-            Var.SpeedListe_V7 = new Trame_SpeedListe_V7((UInt16)numericUpD_SpeedMin1.Value);
-            Var.SpeedListe_V8 = new Trame_SpeedListe_V8((UInt16)numericUpD_SpeedMax1.Value);
-
-            if (MemDetecteur.Checked) Var.SpeedListe_V1 = new Trame_SpeedListe_V1(1);
-            else Var.SpeedListe_V1 = new Trame_SpeedListe_V1(0);
-
-            // When E5 is PWM, neither branch runs and ADC_IN5 keeps whatever value it held from an
-            // earlier load.
-            if (radioBu_E5ANA5.Checked)
-            {
-                ADC_IN5 = Convert.ToDouble(ConditionADC_IN5.Value);
-                // On the 0–5 V range the entered voltage is doubled before scaling, so both ranges
-                // share one 0–1024 scale. For example, 2.5 V on 0–5 V gives 2 × 2.5 × 102.4 = 512,
-                // the same as 5 V on 0–10 V.
-                ADC_IN5 = 2 * ADC_IN5 * 102.4;
-            }
-            else if (radioBu_E5ANA10.Checked)
-            {
-                ADC_IN5 = Convert.ToDouble(ConditionADC_IN5.Value);
-                ADC_IN5 = ADC_IN5 * 102.4;
-            }
-            // Convert.ToUInt16 rounds to the nearest integer and throws OverflowException above
-            // 65535. The control maximum of 5 or 10 keeps the value at most 1024.
-            Var.SpeedListe_V2 = new Trame_SpeedListe_V2(Convert.ToUInt16(ADC_IN5));
-
-            Var.SpeedListe_V9 = new Trame_SpeedListe_V9((UInt16)numericUpD_Filtre.Value);
-
-            //Pente d'acceleration / decceleration
-            Var.AccPente_A4 = new Trame_AccPente_A4((UInt16)numericUpD_Acc1.Value);
-            // The acceleration A8 frame takes its value from the deceleration 9 control, the same
-            // control used for DecPente_A8.
-            Var.AccPente_A8 = new Trame_AccPente_A8((UInt16)numericUpD_Decc9.Value);
-            Var.DecPente_A4 = new Trame_DecPente_A4((UInt16)numericUpD_Decc1.Value);
-            Var.DecPente_A8 = new Trame_DecPente_A8((UInt16)numericUpD_Decc9.Value);
-
-            //Inputs ANA et PWM
-            Var.IOConfigV201 = new Trame_IOConfigV201
-                (radioBu_E1L.Checked, radioBu_E1H.Checked, radioBu_E2L.Checked, radioBu_E2H.Checked,
-                 radioBu_E3L.Checked, radioBu_E3H.Checked, radioBu_E4L.Checked, radioBu_E4H.Checked,
-                 false, true, false, true,
-                 radioBu_E5PWM.Checked, radioBu_E5ANA5.Checked, radioBu_E5ANA10.Checked, radioBu_E6Pwm.Checked,
-                 radioBu_E6ANA5.Checked, radioBu_E6ANA10.Checked,
-                 radio_Type1.Checked, radio_Type2.Checked, radio_Type3.Checked,
-                 false, false, false, false, false, false, false, true, false);
-
-            // Fixed value, not read from the screen.
-            Var.Speed_Kt = new Trame_Speed_Kt(62);
-
-            //Position PID
-            Var.Position_Kd = new Trame_Position_Kd((float)numericUpD_PosKd.Value);
-            Var.Position_Ki = new Trame_Position_Ki((float)numericUpD_PosKi.Value);
-            Var.Position_Kp = new Trame_Position_Kp((float)numericUpD_PosKp.Value);
-
-            //Precision Position
-            Var.Posit_Preci = new Trame_Posit_Preci((UInt32)(UInt16)numericUpD_PosiPreci.Value);
-
-            //ADC Ignorebande
-            Var.OscillationADC = new Trame_OscillationADC((Int32)(UInt16)numericUpD_OscillationADC.Value);
-
-            //Largeur Pulse out
-            Var.OutLargeurTopCodeur = new Trame_OutLargeurTopCodeur((UInt16)numericUpD_DureePulse.Value);
-
-            // The torque loop coefficients are fixed here and are sent unchanged on every load.
-            Var.Torque_Kp = new Trame_Torque_Kp(0.008477f);
-            Var.Torque_Kc = new Trame_Torque_Kc(0.999990f);
-            Var.Torque_Ki = new Trame_Torque_Ki(0.0001620f);
-            Var.Torque_DoutMax = new Trame_Torque_DoutMax(0.860f);
-
-            //Limitations
-            Var.Nominal_Torque = new Trame_Nominal_Torque((UInt16)numericUpD_TorqueNom.Value);
-            Var.MaxPic_Torque = new Trame_MaxPic_Torque((UInt16)numericUpD_TorqueMax.Value);
-            Var.TimePic = new Trame_TimePic((UInt16)numericUpD_TorqueTime.Value);
-            Var.OverVoltage = new Trame_OverVoltage((UInt16)Value_SurTension.Value);
-
-            Var.Time_Error = new Trame_Time_Error((UInt16)numericUpD_ErrorTime.Value);
-            Var.Out_Error = new Trame_Out_Error
-                 (radioB_ErrMaxMEss.Checked, radioB_ErrMaxMCoupM.Checked, radioB_ErrMaxMCoupL.Checked,
-                  radioB_ErrCibleMEss.Checked, radioB_ErrCibleMCoupM.Checked, radioB_ErrCibleMCoupL.Checked);
-
-            Var.TorqueHolding_Error = new Trame_TorqueHolding_Error((UInt16)numericUpD_ErrTorqueMaint1.Value);
-
-            Var.SaveFlash = new Trame_SaveFlash();
+            Var = BuildDico();
 
             //Version du moteur
             try
@@ -326,6 +230,114 @@ namespace Plugin_V202
             // restarted even after a failure.
             ErrorLoad = false;
             timer1.Start();
+        }
+
+        /// <summary>
+        /// Builds the page's Dico_V201: the load sends it to the motor and writes it to Dico_SS.xml,
+        /// and SaveDico writes it for Save as.
+        /// </summary>
+        private Dico_V201 BuildDico()
+        {
+            Dico_V201 Var = new Dico_V201();
+
+            //UF_Custom
+            Var.AppName_File = new Trame_AppName_File("EV202_plugin");
+            Var.AppName_Folder = new Trame_AppName_Folder("NVitesse_V200");
+
+            //Choix de l'application
+            Var.ChoiceApp = new Trame_ChoiceApp(2, 2);
+
+            //Noms du projet
+            Var.ProjectName = new Trame_ProjectName(maskedTextBox_NameProj.Text);
+
+            //Positions
+            Var.PositListe_P4 = new Trame_PositListe_P4((int)numericUpD_Pos4.Value);
+            Var.PositListe_P5 = new Trame_PositListe_P5((int)numericUpD_Pos5.Value);
+
+            //Vitesses
+            Var.SpeedListe_V7 = new Trame_SpeedListe_V7((UInt16)numericUpD_SpeedMin1.Value);
+            Var.SpeedListe_V8 = new Trame_SpeedListe_V8((UInt16)numericUpD_SpeedMax1.Value);
+
+            if (MemDetecteur.Checked) Var.SpeedListe_V1 = new Trame_SpeedListe_V1(1);
+            else Var.SpeedListe_V1 = new Trame_SpeedListe_V1(0);
+
+            // When E5 is PWM, neither branch runs and ADC_IN5 keeps whatever value it held from an
+            // earlier load.
+            if (radioBu_E5ANA5.Checked)
+            {
+                ADC_IN5 = Convert.ToDouble(ConditionADC_IN5.Value);
+                // On the 0–5 V range the entered voltage is doubled before scaling, so both ranges
+                // share one 0–1024 scale. For example, 2.5 V on 0–5 V gives 2 × 2.5 × 102.4 = 512,
+                // the same as 5 V on 0–10 V.
+                ADC_IN5 = 2 * ADC_IN5 * 102.4;
+            }
+            else if (radioBu_E5ANA10.Checked)
+            {
+                ADC_IN5 = Convert.ToDouble(ConditionADC_IN5.Value);
+                ADC_IN5 = ADC_IN5 * 102.4;
+            }
+            // Convert.ToUInt16 rounds to the nearest integer and throws OverflowException above
+            // 65535. The control maximum of 5 or 10 keeps the value at most 1024.
+            Var.SpeedListe_V2 = new Trame_SpeedListe_V2(Convert.ToUInt16(ADC_IN5));
+
+            Var.SpeedListe_V9 = new Trame_SpeedListe_V9((UInt16)numericUpD_Filtre.Value);
+
+            //Pente d'acceleration / decceleration
+            Var.AccPente_A4 = new Trame_AccPente_A4((UInt16)numericUpD_Acc1.Value);
+            // The acceleration A8 frame takes its value from the deceleration 9 control, the same
+            // control used for DecPente_A8.
+            Var.AccPente_A8 = new Trame_AccPente_A8((UInt16)numericUpD_Decc9.Value);
+            Var.DecPente_A4 = new Trame_DecPente_A4((UInt16)numericUpD_Decc1.Value);
+            Var.DecPente_A8 = new Trame_DecPente_A8((UInt16)numericUpD_Decc9.Value);
+
+            //Inputs ANA et PWM
+            Var.IOConfigV201 = new Trame_IOConfigV201
+                (radioBu_E1L.Checked, radioBu_E1H.Checked, radioBu_E2L.Checked, radioBu_E2H.Checked,
+                 radioBu_E3L.Checked, radioBu_E3H.Checked, radioBu_E4L.Checked, radioBu_E4H.Checked,
+                 false, true, false, true,
+                 radioBu_E5PWM.Checked, radioBu_E5ANA5.Checked, radioBu_E5ANA10.Checked, radioBu_E6Pwm.Checked,
+                 radioBu_E6ANA5.Checked, radioBu_E6ANA10.Checked,
+                 radio_Type1.Checked, radio_Type2.Checked, radio_Type3.Checked,
+                 false, false, false, false, false, false, false, true, false);
+
+            // Fixed value, not read from the screen.
+            Var.Speed_Kt = new Trame_Speed_Kt(62);
+
+            //Position PID
+            Var.Position_Kd = new Trame_Position_Kd((float)numericUpD_PosKd.Value);
+            Var.Position_Ki = new Trame_Position_Ki((float)numericUpD_PosKi.Value);
+            Var.Position_Kp = new Trame_Position_Kp((float)numericUpD_PosKp.Value);
+
+            //Precision Position
+            Var.Posit_Preci = new Trame_Posit_Preci((UInt32)(UInt16)numericUpD_PosiPreci.Value);
+
+            //ADC Ignorebande
+            Var.OscillationADC = new Trame_OscillationADC((Int32)(UInt16)numericUpD_OscillationADC.Value);
+
+            //Largeur Pulse out
+            Var.OutLargeurTopCodeur = new Trame_OutLargeurTopCodeur((UInt16)numericUpD_DureePulse.Value);
+
+            // The torque loop coefficients are fixed here and are sent unchanged on every load.
+            Var.Torque_Kp = new Trame_Torque_Kp(0.008477f);
+            Var.Torque_Kc = new Trame_Torque_Kc(0.999990f);
+            Var.Torque_Ki = new Trame_Torque_Ki(0.0001620f);
+            Var.Torque_DoutMax = new Trame_Torque_DoutMax(0.860f);
+
+            //Limitations
+            Var.Nominal_Torque = new Trame_Nominal_Torque((UInt16)numericUpD_TorqueNom.Value);
+            Var.MaxPic_Torque = new Trame_MaxPic_Torque((UInt16)numericUpD_TorqueMax.Value);
+            Var.TimePic = new Trame_TimePic((UInt16)numericUpD_TorqueTime.Value);
+            Var.OverVoltage = new Trame_OverVoltage((UInt16)Value_SurTension.Value);
+
+            Var.Time_Error = new Trame_Time_Error((UInt16)numericUpD_ErrorTime.Value);
+            Var.Out_Error = new Trame_Out_Error
+                 (radioB_ErrMaxMEss.Checked, radioB_ErrMaxMCoupM.Checked, radioB_ErrMaxMCoupL.Checked,
+                  radioB_ErrCibleMEss.Checked, radioB_ErrCibleMCoupM.Checked, radioB_ErrCibleMCoupL.Checked);
+
+            Var.TorqueHolding_Error = new Trame_TorqueHolding_Error((UInt16)numericUpD_ErrTorqueMaint1.Value);
+
+            Var.SaveFlash = new Trame_SaveFlash();
+            return Var;
         }
 
         /// <summary>

@@ -13,10 +13,6 @@ namespace FTD2XX_NET
             FT_OK,
             FT_INVALID_HANDLE,
             FT_DEVICE_NOT_FOUND,
-            FT_DEVICE_NOT_OPENED,
-            FT_IO_ERROR,
-            FT_INSUFFICIENT_RESOURCES,
-            FT_INVALID_PARAMETER,
             FT_OTHER_ERROR
         }
 
@@ -39,8 +35,6 @@ namespace FTD2XX_NET
         public FT_STATUS GetDeviceList(FT_DEVICE_INFO_NODE[] devicelist)
         {
             string[] ports = Ports();
-            if (devicelist.Length < ports.Length)
-                return FT_STATUS.FT_INSUFFICIENT_RESOURCES;
             for (int i = 0; i < ports.Length; i++)
                 devicelist[i] = new FT_DEVICE_INFO_NODE { SerialNumber = Path.GetFileName(ports[i]) };
             return FT_STATUS.FT_OK;
