@@ -72,12 +72,6 @@ namespace Tests
             main.Dispose();
         }
 
-        /// <summary>
-        /// Runs act while every message box is read and closed (closing answers Cancel).
-        /// </summary>
-        /// <summary>
-        /// Runs act and answers the file dialog it opens with path.
-        /// </summary>
         static Dico_C101 Saved(string path)
         {
             using (StreamReader r = new StreamReader(path))
@@ -250,11 +244,10 @@ namespace Tests
         [Fact]
         public void CaptureDrawsSpeedAndTorqueAndExportNamesTheColumns()
         {
-            // the stand-in answers 18 01 with its status layout: bytes 5-6 (E5 = 500) are read as
-            // torque, bytes 15-16 (position low byte 0, speed high byte 0x0A) as speed 10, bytes
-            // 17-18 (speed low byte, inputs) as current 0
+            // the stand-in turns at 1000 rpm: torque 100 at bytes 5-6, speed at 15-16, 17-18 read
+            // as the current
             string file = Path.Combine(Path.GetTempPath(), "c101-" + Guid.NewGuid().ToString("N") + ".txt");
-            using (MotorStandIn motor = new MotorStandIn("21-80/01=00000A00", "20-23/04=000001F4"))
+            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
             {
                 UserControl page;
                 Main_Struct main = Open(MotorStandIn.Link, out page);
@@ -267,15 +260,15 @@ namespace Tests
                 ZedGraph.GraphPane pane = F<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane;
                 Assert.Equal(new[] { "Vitesse réelle", "Courant moteur", "Couple moteur" }, pane.CurveList.Select(c => c.Label.Text));
                 Assert.Equal(new[] { "Velocity (rpm)", "Torque (mN.m)" }, pane.YAxisList.Select(a => a.Title.Text));
-                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(10, pane.CurveList[0].Points[i].Y));
-                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(500, pane.CurveList[2].Points[i].Y));
+                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(1000, pane.CurveList[0].Points[i].Y));
+                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(100, pane.CurveList[2].Points[i].Y));
                 Assert.True(F<Button>(page, "button_SaveData").Enabled);
 
                 Dialogs.Answer(() => F<Button>(page, "button_SaveData").PerformClick(), file);
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(21, lines.Length);
                 Assert.Equal("Time (ms); Real Speed (rpm); Motor Torque (mN.m); Motor Current;", lines[0]);
-                Assert.Equal("50;10;500;0;", lines[2]);
+                Assert.Equal("50;1000;100;1000;", lines[2]);
             }
             File.Delete(file);
         }

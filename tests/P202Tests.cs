@@ -66,12 +66,6 @@ namespace Tests
             }
         }
 
-        /// <summary>
-        /// Runs act while every message box that opens is read and closed (closing answers Cancel).
-        /// </summary>
-        /// <summary>
-        /// Runs act and answers the file dialog it opens with path.
-        /// </summary>
         [Fact]
         public void OpensFromTheHomePageWithItsHostPortAndCaptions()
         {

@@ -54,12 +54,6 @@ namespace Tests
             return main;
         }
 
-        /// <summary>
-        /// Runs act while every message box that opens is read and closed (closing answers Cancel).
-        /// </summary>
-        /// <summary>
-        /// Runs act and answers the file dialog it opens with the given path.
-        /// </summary>
         public static string Help(Main_Struct main)
         {
             return Get<RichTextBox>(main, "richTextBox1").Text;
@@ -168,9 +162,8 @@ namespace Tests
         [Fact]
         public void CaptureSamplesTheMotorAndDrawsTheCurves()
         {
-            // the stand-in answers the 18 01 poll with its one status layout: bytes 5-6 hold E5,
-            // which this page reads as the measured speed (row 1)
-            using (MotorStandIn motor = new MotorStandIn("20-23/04=000001F4"))
+            // 18 01 reply: torque at bytes 5-6, speed at 15-16, speed set-point at 17-18
+            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
             {
                 UserControl page;
                 using (Main_Struct main = SpeedPages.Open("EV102_plugin", MotorStandIn.Link, out page))
@@ -185,12 +178,27 @@ namespace Tests
                     Assert.Equal(1000, F<double[]>(page, "xi")[20]);
                     ZedGraph.CurveList curves = F<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane.CurveList;
                     Assert.Equal(new[] { "Real speed", "Speed setpoint", "Motor torque" }, curves.Select(c => c.Label.Text));
-                    Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(500, curves[0].Points[i].Y));
-                    Assert.Equal(0, curves[2].Points[19].Y);
+                    Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(1000, curves[0].Points[i].Y));
+                    Assert.Equal(1000, curves[1].Points[19].Y);
+                    Assert.Equal(100, curves[2].Points[19].Y);
                     Assert.True(F<Button>(page, "button_SaveData").Enabled);
                     Assert.True(draw.Enabled);
                     Assert.False(F<System.IO.Ports.SerialPort>(page, "SPTest").IsOpen);
                 }
+            }
+        }
+
+        [Fact]
+        public void SaveAsOnAPageWithNothingToSaveWritesNothing()
+        {
+            typeof(Main_Struct).GetField("SaveDico", SpeedPages.Any).SetValue(null, null);
+            string file = Path.Combine(Path.GetTempPath(), "v102-" + Guid.NewGuid().ToString("N") + ".xml");
+            UserControl page;
+            using (Main_Struct main = SpeedPages.Open("EV102_plugin", null, out page))
+            {
+                Dialogs.Answer(() => typeof(Main_Struct).GetMethod("Evt_enregistrerSousToolStripMenuItem_Click", SpeedPages.Any).Invoke(main, new object[] { null, EventArgs.Empty }), file);
+                Assert.False(File.Exists(file));
+                Assert.True(main.Visible);
             }
         }
 

@@ -110,7 +110,12 @@ namespace Tests
                 using (Main_Struct main = SpeedPages.Open("EV104_plugin", MotorStandIn.Link, out page))
                 {
                     Repo.Pump(1500);
-                    F<Timer>(page, "timer1").Stop();
+                    // Home: the main window's panel drops the page, which stops polling
+                    SpeedPages.Get<Panel>(main, "panel1").Controls.Clear();
+                    int polls = motor.Frames().Length;
+                    Repo.Pump(1200);
+                    Assert.Equal(polls, motor.Frames().Length);
+                    Assert.False(F<System.IO.Ports.SerialPort>(page, "SPTest").IsOpen);
                     Assert.Contains(motor.Frames(), l => l.StartsWith("c0 18 00 00 00 00 00 00"));
                     Monitoring_ES.Control_MoES mo = Monitor(page);
                     Assert.Equal("1000", mo.textBox_VitRe.Text);
@@ -139,7 +144,7 @@ namespace Tests
         [Fact]
         public void CaptureSamplesTheMotorAndDrawsTheCurves()
         {
-            using (MotorStandIn motor = new MotorStandIn("20-23/04=000001F4"))
+            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
             {
                 UserControl page;
                 using (Main_Struct main = SpeedPages.Open("EV104_plugin", MotorStandIn.Link, out page))
@@ -150,7 +155,9 @@ namespace Tests
                     Assert.Equal(10, F<int>(page, "NbMaxData"));
                     ZedGraph.CurveList curves = F<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane.CurveList;
                     Assert.Equal(new[] { "Real speed", "Speed setpoint", "Motor torque" }, curves.Select(c => c.Label.Text));
-                    Assert.Equal(500, curves[0].Points[9].Y);
+                    Assert.Equal(1000, curves[0].Points[9].Y);
+                    Assert.Equal(1000, curves[1].Points[9].Y);
+                    Assert.Equal(100, curves[2].Points[9].Y);
                     Assert.Equal(10, curves[2].Points.Count);
                     Assert.True(F<Button>(page, "button_SaveData").Enabled);
                     Assert.False(F<bool>(page, "flagCom"));
@@ -162,7 +169,7 @@ namespace Tests
         public void ExportWritesTheCapturedSamples()
         {
             string file = Path.Combine(Path.GetTempPath(), "v104-" + Guid.NewGuid().ToString("N") + ".txt");
-            using (MotorStandIn motor = new MotorStandIn("20-23/04=000001F4"))
+            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
             {
                 UserControl page;
                 using (Main_Struct main = SpeedPages.Open("EV104_plugin", MotorStandIn.Link, out page))
@@ -175,7 +182,7 @@ namespace Tests
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             Assert.Equal(new[] { "Time (ms); Motor Torque (mN.m); Real Speed (rpm); Speed Setpoint (rpm);",
-                "0;0;500;0;", "250;0;500;0;", "500;0;500;0;", "750;0;500;0;" }, lines);
+                "0;100;1000;1000;", "250;100;1000;1000;", "500;100;1000;1000;", "750;100;1000;1000;" }, lines);
         }
 
         [Fact]

@@ -70,10 +70,6 @@ namespace Tests
         }
 
         /// <summary>
-        /// Runs act while every message box is answered (its text kept; closing answers Cancel) and
-        /// a file dialog is given the file name and confirmed.
-        /// </summary>
-        /// <summary>
         /// The page as the host builds it (plug-in created, Host set, port given), shown in a
         /// window so Load runs.
         /// </summary>
@@ -279,6 +275,9 @@ namespace Tests
                 Assert.Equal(new[] { "Position setpoint", "Real position", "Real speed" }, pane.CurveList.Select(c => c.Label.Text).ToArray());
                 Assert.Equal(new[] { "Position (pulses)", "Velocity (rpm)" }, pane.YAxisList.Select(a => a.Title.Text).ToArray());
                 Assert.Equal(n, pane.CurveList[0].Points.Count);
+                double[,] samples = F<double[,]>(page, "MyDoubleTab");
+                // rows: 0 speed, 3 torque of the stand-in turning at 1000 rpm
+                Assert.All(Enumerable.Range(0, n), i => Assert.Equal(new[] { 1000.0, 100.0 }, new[] { samples[0, i], samples[3, i] }));
                 Assert.Equal(100, F<ProgressBar>(page, "progressBar2").Value);
                 Assert.False(F<System.IO.Ports.SerialPort>(page, "SPTest").IsOpen);
                 Assert.True(F<System.Windows.Forms.Timer>(page, "timer1").Enabled);
@@ -288,7 +287,6 @@ namespace Tests
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(n + 1, lines.Length);
                 Assert.Equal("Time (ms); Motor Torque (mN.m);Position Setpoint (Pulses);Real Position (Pulses); Real Speed (rpm); ", lines[0]);
-                double[,] samples = F<double[,]>(page, "MyDoubleTab");
                 Assert.EndsWith(";" + samples[0, 2] + ";" + samples[1, 2] + ";" + samples[2, 2] + ";" + samples[3, 2] + ";", lines[3]);
             }
         }

@@ -61,10 +61,6 @@ namespace Tests
         static RadioButton Radio(UserControl p, string name) { return F<RadioButton>(p, name); }
 
         /// <summary>
-        /// Runs act while every message box is answered (its text kept) and every other dialog
-        /// (a file dialog) is given the file name and confirmed.
-        /// </summary>
-        /// <summary>
         /// The page as the host builds it (plug-in created, Host set, port and configuration given),
         /// shown in a window so Load runs.
         /// </summary>
@@ -295,6 +291,9 @@ namespace Tests
                 double[,] samples = F<double[,]>(page, "MyDoubleTab");
                 Assert.Equal(0, xi[0]);
                 Assert.Equal(950, xi[19]);
+                // rows: 0 speed, 1 position, 3 torque of the stand-in turning at 1000 rpm
+                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(new[] { 1000.0, 100.0 }, new[] { samples[0, i], samples[3, i] }));
+                Assert.Equal(100, samples[1, 11] - samples[1, 10]);
                 ZedGraph.GraphPane pane = F<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane;
                 Assert.Equal(new[] { "Position consigne", "Position réelle", "Vitesse" }, pane.CurveList.Select(c => c.Label.Text).ToArray());
                 Assert.Equal(new[] { "Position (pulses)", "Velocity (rpm)" }, pane.YAxisList.Select(a => a.Title.Text).ToArray());

@@ -1111,7 +1111,7 @@ namespace Projet_IHM_Plugin
             try { Thread.CurrentThread.SetApartmentState(ApartmentState.STA); } catch (ThreadStateException) { }
 
             if (MonSave.ShowDialog() ==
-              DialogResult.OK)
+              DialogResult.OK && SaveDico != null)
             {
                 SaveDico();
                 File.Copy("Dico_SS.xml", MonSave.FileName, true);

@@ -171,10 +171,10 @@ namespace Plugin_V102
             VitesseConsigne = System.BitConverter.ToInt16(RxTab1, 0);
 
             RxTab1[0] = GetTab1[16]; RxTab1[1] = GetTab1[15];
-            Couple = System.BitConverter.ToInt16(RxTab1, 0);
+            VitesseMesure = System.BitConverter.ToInt16(RxTab1, 0);
 
             RxTab1[0] = GetTab1[6]; RxTab1[1] = GetTab1[5];
-            VitesseMesure = System.BitConverter.ToInt16(RxTab1, 0);
+            Couple = System.BitConverter.ToInt16(RxTab1, 0);
 
             this.MyDoubleTab[0, k] = Couple;
             this.MyDoubleTab[1, k] = VitesseMesure;

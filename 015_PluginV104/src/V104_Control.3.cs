@@ -37,6 +37,10 @@ namespace Plugin_V104
         /// Set once timer1 has opened the port for a status poll.
         /// </summary>
         private bool COMOpen = false;
+        /// <summary>
+        /// Set by the load, so that only leaving the page stops the polls in V104_Control_ParentChanged.
+        /// </summary>
+        private bool FlagLeaveControl = false;
         private bool ErrorLoad = false;
         private bool STOP_Chargement;
         /// <summary>
@@ -141,6 +145,26 @@ namespace Plugin_V104
                 SPTest.PortName = PortComG;
                 timer1.Start();
             }
+            FlagLeaveControl = true;
+        }
+
+        /// <summary>
+        /// With FlagLeaveControl set, this stops polling and closes the port.
+        /// </summary>
+        private void V104_Control_ParentChanged(object sender, EventArgs e)
+        {
+            if (FlagLeaveControl)
+            {
+                timer1.Stop();
+                COMOpen = false;
+                try
+                {
+                    SPTest.Close();
+                }
+                catch
+                {
+                }
+            }
         }
 
         /// <summary>
@@ -229,10 +253,10 @@ namespace Plugin_V104
             VitesseConsigne = System.BitConverter.ToInt16(RxTab1, 0);
 
             RxTab1[0] = GetTab1[16]; RxTab1[1] = GetTab1[15];
-            Couple = System.BitConverter.ToInt16(RxTab1, 0);
+            VitesseMesure = System.BitConverter.ToInt16(RxTab1, 0);
 
             RxTab1[0] = GetTab1[6]; RxTab1[1] = GetTab1[5];
-            VitesseMesure = System.BitConverter.ToInt16(RxTab1, 0);
+            Couple = System.BitConverter.ToInt16(RxTab1, 0);
 
             this.MyDoubleTab[0, k] = Couple;
             this.MyDoubleTab[1, k] = VitesseMesure;

@@ -468,6 +468,7 @@ namespace Plugin_V104
             this.Name = "V104_Control";
             // handlers
             this.Load += new System.EventHandler(this.V104_Control_Load);
+            this.ParentChanged += new System.EventHandler(this.V104_Control_ParentChanged);
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             this.splitContainer6.Panel1.MouseEnter += new System.EventHandler(this.splitContainer6_Panel1_MouseEnter);
             this.button_LoadPro.MouseEnter += new System.EventHandler(this.button_LoadPro_MouseEnter);
