@@ -37,10 +37,6 @@ namespace Plugin_V104
         /// Set once timer1 has opened the port for a status poll.
         /// </summary>
         private bool COMOpen = false;
-        /// <summary>
-        /// Set by the load, so that only leaving the page stops the polls in V104_Control_ParentChanged.
-        /// </summary>
-        private bool FlagLeaveControl = false;
         private bool ErrorLoad = false;
         private bool STOP_Chargement;
         /// <summary>
@@ -139,31 +135,22 @@ namespace Plugin_V104
         {
             this.control_MoES1.textBox_EtatConn.BackColor = Color.Red;
             PortComG = Plugin.FCom;                     // Hote de communication connecté
-            COMOpen = false;
             if (PortComG != null)
             {
                 SPTest.PortName = PortComG;
                 timer1.Start();
             }
-            FlagLeaveControl = true;
         }
 
         /// <summary>
-        /// With FlagLeaveControl set, this stops polling and closes the port.
+        /// Once the page is left (no parent any more), this stops polling and closes the port.
         /// </summary>
         private void V104_Control_ParentChanged(object sender, EventArgs e)
         {
-            if (FlagLeaveControl)
+            if (Parent == null)
             {
                 timer1.Stop();
-                COMOpen = false;
-                try
-                {
-                    SPTest.Close();
-                }
-                catch
-                {
-                }
+                SPTest.Close();
             }
         }
 
