@@ -244,10 +244,10 @@ namespace Tests
         [Fact]
         public void CaptureDrawsSpeedAndTorqueAndExportNamesTheColumns()
         {
-            // the stand-in turns at 1000 rpm: torque 100 at bytes 5-6, speed at 15-16, 17-18 read
-            // as the current
+            // the stand-in runs C101's application at 1000 rpm: torque 100 at bytes 5-6, speed at
+            // 15-16, the current (its torque) at 17-18
             string file = Path.Combine(Path.GetTempPath(), "c101-" + Guid.NewGuid().ToString("N") + ".txt");
-            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
+            using (MotorStandIn motor = new MotorStandIn("20-00/00=00000801", "21-80/01=000003E8"))
             {
                 UserControl page;
                 Main_Struct main = Open(MotorStandIn.Link, out page);
@@ -268,7 +268,7 @@ namespace Tests
                 string[] lines = File.ReadAllLines(file);
                 Assert.Equal(21, lines.Length);
                 Assert.Equal("Time (ms); Real Speed (rpm); Motor Torque (mN.m); Motor Current;", lines[0]);
-                Assert.Equal("50;1000;100;1000;", lines[2]);
+                Assert.Equal("50;1000;100;100;", lines[2]);
             }
             File.Delete(file);
         }

@@ -254,7 +254,7 @@ namespace Tests
         [Fact]
         public void CaptureDrawsTheTickedCurvesAndExportsThem()
         {
-            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
+            using (MotorStandIn motor = new MotorStandIn("20-00/00=00000201", "21-80/01=000003E8"))
             {
                 UserControl page = Open(MotorStandIn.Link);
                 F<TabControl>(page, "tabControl1").SelectedIndex = 3;
@@ -276,8 +276,8 @@ namespace Tests
                 Assert.Equal(new[] { "Position (pulses)", "Velocity (rpm)" }, pane.YAxisList.Select(a => a.Title.Text).ToArray());
                 Assert.Equal(n, pane.CurveList[0].Points.Count);
                 double[,] samples = F<double[,]>(page, "MyDoubleTab");
-                // rows: 0 speed, 3 torque of the stand-in turning at 1000 rpm
-                Assert.All(Enumerable.Range(0, n), i => Assert.Equal(new[] { 1000.0, 100.0 }, new[] { samples[0, i], samples[3, i] }));
+                // rows: 0 torque, 3 speed of the stand-in running V201's application at 1000 rpm
+                Assert.All(Enumerable.Range(0, n), i => Assert.Equal(new[] { 100.0, 1000.0 }, new[] { samples[0, i], samples[3, i] }));
                 Assert.Equal(100, F<ProgressBar>(page, "progressBar2").Value);
                 Assert.False(F<System.IO.Ports.SerialPort>(page, "SPTest").IsOpen);
                 Assert.True(F<System.Windows.Forms.Timer>(page, "timer1").Enabled);

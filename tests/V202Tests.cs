@@ -275,7 +275,7 @@ namespace Tests
         [Fact]
         public void CaptureDrawsAndExportsEachSampleAtItsOwnTime()
         {
-            using (MotorStandIn motor = new MotorStandIn("21-80/01=000003E8"))
+            using (MotorStandIn motor = new MotorStandIn("20-00/00=00000202", "21-80/01=000003E8"))
             {
                 UserControl page = Open(MotorStandIn.Link);
                 Repo.Pump(500);
@@ -291,8 +291,8 @@ namespace Tests
                 double[,] samples = F<double[,]>(page, "MyDoubleTab");
                 Assert.Equal(0, xi[0]);
                 Assert.Equal(950, xi[19]);
-                // rows: 0 speed, 1 position, 3 torque of the stand-in turning at 1000 rpm
-                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(new[] { 1000.0, 100.0 }, new[] { samples[0, i], samples[3, i] }));
+                // rows: 0 torque, 1 position, 3 speed of the stand-in running V202's application at 1000 rpm
+                Assert.All(Enumerable.Range(0, 20), i => Assert.Equal(new[] { 100.0, 1000.0 }, new[] { samples[0, i], samples[3, i] }));
                 Assert.Equal(100, samples[1, 11] - samples[1, 10]);
                 ZedGraph.GraphPane pane = F<ZedGraph.ZedGraphControl>(page, "zedGraphControl1").GraphPane;
                 Assert.Equal(new[] { "Position consigne", "Position réelle", "Vitesse" }, pane.CurveList.Select(c => c.Label.Text).ToArray());

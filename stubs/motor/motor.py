@@ -15,14 +15,16 @@ index high, sub-index, 4 data bytes, CRC-16/XMODEM high then low) with valid CRC
                                 7-10 E6, 11 temperature, 12-13 supply, 14-15 torque, 16-19 position,
                                 20-21 speed, 22 inputs, 23 outputs (bit 0 is read as speed mode),
                                 24 error, 25 zero (no room for a CRC)
-                             index 18 01 once the application written at [20 00] is P202's
-                                (00 00 05 02) -> 26 bytes: 5-6 speed, 7-10 position set-point,
-                                11-14 position, 15-16 torque, 24-25 CRC over bytes 0-23
-                             index 18 01 otherwise (P101, P111, C101, V102, V104, V201, V202)
+                             index 18 01 once the application written at [20 00] is P202's,
+                                V201's or V202's (00 00 05 02, 00 00 02 01, 00 00 02 02)
+                                -> 26 bytes: 5-6 speed, 7-10 position set-point, 11-14 position,
+                                15-16 torque, 24-25 CRC over bytes 0-23
+                             index 18 01 otherwise (P101, P111, C101, V102, V104)
                                 -> 26 bytes: 5-6 torque, 7-10 position, 11-14 position set-point
                                 (one poll ahead once the application at [20 00] is P101's,
-                                00 00 04 01), 15-16 speed, 17-18 speed set-point, 24-25 CRC over
-                                bytes 0-23
+                                00 00 04 01), 15-16 speed, 17-18 speed set-point (the torque,
+                                as the current, once the application is C101's, 00 00 08 01),
+                                24-25 CRC over bytes 0-23
 The status is a plain simulation of what the stand-in holds: speed is the speed set-point written
 at [21 80] sub 1 (0 after the stop frame 43 24 40 .. 04), the position moves by speed/10 at each
 poll, torque is speed/10, E5/E6 are the set-points written at [20 23] sub 4/5, the inputs are
@@ -103,18 +105,21 @@ class Motor:
             p200[20:22] = body[16:18]
             p200[22] = p200[23] = io
             return bytes(p200)
-        if frame[1:3] == bytes([0x18, 0x01]) and self.value(0x0020, 0) == bytes([0, 0, 5, 2]):
+        app = self.value(0x0020, 0)
+        if frame[1:3] == bytes([0x18, 0x01]) and app in (bytes([0, 0, 5, 2]), bytes([0, 0, 2, 1]), bytes([0, 0, 2, 2])):
             body[3:24] = bytes(21)
             body[5:7] = (speed & 0xFFFF).to_bytes(2, "big")
             body[7:11] = body[11:15] = self.position.to_bytes(4, "big")
             body[15:17] = torque.to_bytes(2, "big")
         elif frame[1:3] == bytes([0x18, 0x01]):
-            lead = speed // 10 if self.value(0x0020, 0) == bytes([0, 0, 4, 1]) else 0   # P101: one poll ahead
+            lead = speed // 10 if app == bytes([0, 0, 4, 1]) else 0   # P101: one poll ahead
             body[3:24] = bytes(21)
             body[5:7] = torque.to_bytes(2, "big")
             body[7:11] = self.position.to_bytes(4, "big")
             body[11:15] = ((self.position + lead) & 0xFFFFFFFF).to_bytes(4, "big")
             body[15:17] = body[17:19] = (speed & 0xFFFF).to_bytes(2, "big")
+            if app == bytes([0, 0, 8, 1]):   # C101: the current
+                body[17:19] = torque.to_bytes(2, "big")
         return with_crc(body)
 
     def size(self):
