@@ -117,9 +117,8 @@ class Motor:
             body[5:7] = torque.to_bytes(2, "big")
             body[7:11] = self.position.to_bytes(4, "big")
             body[11:15] = ((self.position + lead) & 0xFFFFFFFF).to_bytes(4, "big")
-            body[15:17] = body[17:19] = (speed & 0xFFFF).to_bytes(2, "big")
-            if app == bytes([0, 0, 8, 1]):   # C101: the current
-                body[17:19] = torque.to_bytes(2, "big")
+            body[15:17] = (speed & 0xFFFF).to_bytes(2, "big")
+            body[17:19] = (torque if app == bytes([0, 0, 8, 1]) else speed & 0xFFFF).to_bytes(2, "big")   # C101: the current
         return with_crc(body)
 
     def size(self):
