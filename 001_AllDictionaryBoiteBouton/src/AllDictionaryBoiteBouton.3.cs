@@ -96,8 +96,8 @@ namespace AllDictionaryBoiteBouton
             // Construction du tableau de valeur
             MyDataValue_Tab[0] = (byte)(0);
             MyDataValue_Tab[1] = (byte)(0);
-            MyDataValue_Tab[2] = (byte)(1);
-            MyDataValue_Tab[3] = (byte)(244);
+            MyDataValue_Tab[2] = (byte)(3);
+            MyDataValue_Tab[3] = (byte)(232);
             // Mise a jour du parametre
             MyDataValue_U16 = 1000;
             // Calcul de la trame
@@ -139,8 +139,8 @@ namespace AllDictionaryBoiteBouton
             // Construction du tableau de valeur
             MyDataValue_Tab[0] = (byte)(0);
             MyDataValue_Tab[1] = (byte)(0);
-            MyDataValue_Tab[2] = (byte)(1);
-            MyDataValue_Tab[3] = (byte)(244);
+            MyDataValue_Tab[2] = (byte)(3);
+            MyDataValue_Tab[3] = (byte)(232);
             // Mise a jour du parametre
             MyDataValue_U16 = 1000;
             // Calcul de la trame
@@ -181,8 +181,8 @@ namespace AllDictionaryBoiteBouton
             // Construction du tableau de valeur
             MyDataValue_Tab[0] = (byte)(0);
             MyDataValue_Tab[1] = (byte)(0);
-            MyDataValue_Tab[2] = (byte)(1);
-            MyDataValue_Tab[3] = (byte)(244);
+            MyDataValue_Tab[2] = (byte)(3);
+            MyDataValue_Tab[3] = (byte)(232);
             // Mise a jour du parametre
             MyDataValue_U16 = 1000;
             // Calcul de la trame
@@ -225,8 +225,8 @@ namespace AllDictionaryBoiteBouton
             // Construction du tableau de valeur
             MyDataValue_Tab[0] = (byte)(0);
             MyDataValue_Tab[1] = (byte)(0);
-            MyDataValue_Tab[2] = (byte)(0);
-            MyDataValue_Tab[3] = (byte)(0);
+            MyDataValue_Tab[2] = (byte)(1);
+            MyDataValue_Tab[3] = (byte)(244);
             // Mise a jour du parametre
             MyDataValue_U16 = 500;
             MyDataValue_Int = 1;
@@ -544,7 +544,7 @@ namespace AllDictionaryBoiteBouton
             MyDataValue_Tab[0] = (byte)(0);
             MyDataValue_Tab[1] = (byte)(0);
             MyDataValue_Tab[2] = (byte)(0);
-            MyDataValue_Tab[3] = (byte)(0);
+            MyDataValue_Tab[3] = (byte)(62);
             // Mise a jour du parametre
             MyDataValue_U32 = 62;
             // Calcul de la trame
