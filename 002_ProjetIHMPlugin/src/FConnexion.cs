@@ -396,9 +396,12 @@ namespace Projet_IHM_Plugin
 
             try
             {
+                SP1.ReadTimeout = 100;
                 SP1.Write(TabSend, 0, TailleSend);
                 Thread.Sleep(100);
-                SP1.Read(TabRecep, 0, TailleGet);
+                int lu = 0;
+                while (lu < TailleGet)
+                    lu += SP1.Read(TabRecep, lu, TailleGet - lu);
             }
             catch { }
 
