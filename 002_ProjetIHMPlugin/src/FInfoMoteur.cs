@@ -413,12 +413,13 @@ namespace Projet_IHM_Plugin
             try
             {
                 // If TailleSend is above 10, Write throws. The catch then returns an all-zero
-                // buffer, as it also does when the port is closed or the read times out.
+                // buffer, as it also does when the port is closed or no reply has arrived.
                 this.SP1.Write(sendBytes, 0, TailleSend);
                 // The pause gives the motor time to answer before the read. Read may still return
                 // fewer than TailleGet bytes, and the unread tail stays zero.
                 Thread.Sleep(100);
-                this.SP1.Read(receiveBytes, 0, TailleGet);
+                if (this.SP1.BytesToRead > 0)
+                    this.SP1.Read(receiveBytes, 0, TailleGet);
             }
             catch
             {
