@@ -23,8 +23,8 @@ namespace Projet_IHM_Plugin
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Started before plugin loading and killed right after, so it only runs during the
-            // scan. The relative name is resolved against the working directory.
-            notepad = Process.Start("FProgv2.exe");
+            // scan. The executable is resolved against the install folder.
+            notepad = Process.Start(System.IO.Path.Combine(Application.StartupPath, "FProgv2.exe"));
             RechargePlugAppli();
             notepad.Kill();
             Main_Struct f1 = new Main_Struct(true, MyObjet);
