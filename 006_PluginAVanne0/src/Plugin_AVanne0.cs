@@ -54,10 +54,11 @@ namespace Plugin_AVanne0
         private string NameChildButton_AR = "";
         private bool MadeChildButton = true;
         /// <summary>
-        /// The Bitmap reads from the shared static stream. GDI+ needs that stream to stay open for
-        /// the bitmap's whole lifetime, so it is never closed here.
+        /// The shared static Bitmap reads from the shared static stream, and each instance copies it.
+        /// GDI+ needs that stream to stay open for the bitmap's whole lifetime, so it is never closed here.
         /// </summary>
-        private Bitmap myImageBMP = new Bitmap(myStream);
+        private static Bitmap mySharedBMP = new Bitmap(myStream);
+        private Bitmap myImageBMP = new Bitmap(mySharedBMP);
 		/// <summary>
 		/// Exposed and replaced by reference through TabObjectConfig, so the host and this plug-in
 		/// share one array. A replacement need not have 30 slots.
