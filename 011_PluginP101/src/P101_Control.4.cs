@@ -663,6 +663,10 @@ namespace Plugin_P101
                     }
                     catch // si l'ouverture du port s'est mal passée c'est que le moteur n'est pas connecté
                     {
+                        if (SPTest.IsOpen)
+                        {
+                            SPTest.Close(); // ferme le port
+                        }
                         control_MoES1.textBox_EtatConn.BackColor = Color.Red;
                         if (!flagCom)
                         {
@@ -704,9 +708,10 @@ namespace Plugin_P101
                     // indicator.
                     if (!flagCom)
                     {
+                        // As in the catch above, flagCom is set before the modal dialog opens.
+                        flagCom = true;
                         DialogResult NewFic = MessageBox.Show(" Moteur non détecté .", " Connexion Moteur ",
                       MessageBoxButtons.RetryCancel, MessageBoxIcon.Question);
-                        // Unlike the catch above, flagCom is set only after the dialog closes.
                         // Retry here clears the flags without calling timer1.Start().
                         flagCom = true;
                         if (NewFic == DialogResult.Retry)
