@@ -189,9 +189,16 @@ namespace Plugin_P202
                     {
 
                         control_MoES1.textBox_EtatConn.BackColor = Color.Red;
+                        try
+                        {
+                            SPTest.Close();
+                        }
+                        catch
+                        {
+                        }
                         // flagCom is set before the message box, so ticks that arrive while the
                         // box is open skip the open and just show red. Retry clears it so the next
-                        // tick tries again. Cancel keeps it set until a completed capture clears
+                        // tick tries again. Cancel keeps it set until a capture clears
                         // it.
                         flagCom = true;
 
@@ -345,7 +352,7 @@ namespace Plugin_P202
             int nbPoints = 0;
             progressBar2.Value = 0;
             // While flagCom is true, timer1_Tick does not open SPTest. It is cleared again only
-            // when PortComG is not null.
+            // when PortComG is not null or the capture fails.
             flagCom = true;
             button_CourbeTrace.Enabled = false;
             button_LoadPro.Enabled = false;
@@ -360,6 +367,8 @@ namespace Plugin_P202
             // The loop can end past NbMaxData by up to one step minus one, and setting
             // ProgressBar.Value above Maximum throws. The 300 margin covers steps of up to 300.
             progressBar2.Maximum = NbMaxData+300;
+            try
+            {
             if (!SPTest.IsOpen)
             {
                 SPTest.Open();
@@ -393,6 +402,13 @@ namespace Plugin_P202
                 CreerGraphique(zedGraphControl1, xi);
                 zedGraphControl1.Refresh();
                 button_SaveData.Enabled = true;
+                flagCom = false;
+            }
+            }
+            catch
+            {
+                numUp_Duree.Enabled = true;
+                numericUpDown_Com.Enabled = true;
                 flagCom = false;
             }
             try
