@@ -189,6 +189,7 @@ namespace Plugin_P202
             if (FConnexion.Version_Firmware == "NON")
             {
                 MessageBox.Show("Vous ne pouvez utiliser ce programme avec ce moteur, contactez un revendeur pour mettre à jour votre moteur.");
+                button_Stop.Enabled = true;
                 this.flagCom = false;
                 return;
             }
