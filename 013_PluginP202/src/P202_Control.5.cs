@@ -174,6 +174,8 @@ namespace Plugin_P202
 
 
             // Ouvre le port série
+            try
+            {
             if (SPTest.IsOpen == false)
                 SPTest.Open();
 
@@ -220,6 +222,9 @@ namespace Plugin_P202
                 // End Com
                 this.flagCom = false;
             }
+            }
+            finally
+            {
             // Ferme le port série
             try
             {
@@ -231,6 +236,7 @@ namespace Plugin_P202
 
             this.button_CourbeTrace.Enabled = true;
             this.button_LoadPro.Enabled = true;
+            }
 
             Int32 eTime_MS = Environment.TickCount;
             Int32 Duree_MS = eTime_MS - sTime_MS;
