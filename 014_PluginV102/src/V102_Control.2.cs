@@ -712,6 +712,9 @@ namespace Plugin_V102
             }
             button_CourbeTrace.Enabled = true;
             button_LoadPro.Enabled = true;
+            numUp_Duree.Enabled = true;
+            numericUpDown_Com.Enabled = true;
+            flagCom = false;
             int tickCount2 = Environment.TickCount;
             tickCount = tickCount2 - tickCount;
         }
