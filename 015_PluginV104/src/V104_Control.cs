@@ -53,6 +53,11 @@ namespace Plugin_V104
                        // Any failure in open, read or close lands here, including a failure after
                        // COMOpen was already set to true, so COMOpen alone does not tell whether
                        // the motor answered.
+                       try
+                       {
+                           SPTest.Close();
+                       }
+                       catch { }
                        control_MoES1.textBox_EtatConn.BackColor = Color.Red;
                        if (flagCom == false)
                        {
@@ -130,9 +135,10 @@ namespace Plugin_V104
            int elapsedTime;
            int Attente = 0;
            int TmpCompteur = 0;
+           int AncienNbMaxData = NbMaxData;
            progressBar2.Value = 0;
            // flagCom is set to true so timer1_Tick leaves the port alone during the capture; it is
-           // cleared only at the end of the capture branch, so with no port chosen it stays true.
+           // cleared at the end of the capture, whether or not a port was chosen.
            flagCom = true;
            
            button_CourbeTrace.Enabled = false;
@@ -150,8 +156,8 @@ namespace Plugin_V104
            progressBar2.Value = 0;
            STOP_Chargement = false;
 
-           // With no port chosen nothing is recorded, NbMaxData keeps the millisecond value set
-           // above, and numUp_Duree and numericUpDown_Com stay disabled.
+           // With no port chosen nothing is recorded, NbMaxData goes back to its previous value,
+           // and numUp_Duree and numericUpDown_Com are enabled again.
            if (PortComG != null)
            {
                do
@@ -227,6 +233,13 @@ namespace Plugin_V104
                button_SaveData.Enabled = true;
                flagCom = false;
            }
+           else
+           {
+               numUp_Duree.Enabled = true;
+               numericUpDown_Com.Enabled = true;
+               NbMaxData = AncienNbMaxData;
+               flagCom = false;
+           }
            try
            {
                // The port is closed even when no port was chosen; the empty catch covers a close
@@ -267,8 +280,7 @@ namespace Plugin_V104
                    monfichier.WriteLine("Time (ms); Motor Torque (mN.m); Real Speed (rpm); Speed Setpoint (rpm);");
 
                    // NbMaxData is read as the sample count; it is only a count after a capture
-                   // that used a port. Before that, or when no port was chosen, it is the duration
-                   // in milliseconds.
+                   // that used a port. Before that it is the duration in milliseconds.
                    for (int II = 0; II < NbMaxData; II++)
                    {
                        string a;
