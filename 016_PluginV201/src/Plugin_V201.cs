@@ -11,7 +11,7 @@ namespace Plugin_V201
 	{	
 		static Assembly myAssembly = Assembly.GetExecutingAssembly();
 		/// <summary>
-		/// The stream is opened once per process and backs every instance's icon; the name must
+		/// The stream is opened once per process; each instance's icon opens its own. The name must
 		/// match the embedded resource path exactly, or it comes back null and constructing the
 		/// Bitmap throws.
 		/// </summary>
@@ -53,7 +53,7 @@ namespace Plugin_V201
 			/// A Bitmap built from a stream needs that stream to stay open for the image's whole
 			/// lifetime.
 			/// </summary>
-			Bitmap myImageBMP = new Bitmap(myStream);
+			Bitmap myImageBMP = new Bitmap(myAssembly.GetManifestResourceStream("Plugin_V201.Resources.V201_imgv3.png"));
 			/// <summary>
 			/// The configuration table holds 30 slots and the plug-in object list is 60 rows by 6
 			/// columns; both are fixed at construction and can be replaced wholesale through their
