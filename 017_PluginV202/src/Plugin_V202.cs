@@ -55,10 +55,10 @@ namespace Plugin_V202
         private string DescriptionChild_AR = "";
 
         /// <summary>
-        /// Instance initialisers run after the static fields above, so myStream is already open
-        /// here; every instance builds its bitmap from that same shared stream.
+        /// Instance initialisers run after the static fields above, so myAssembly is already set
+        /// here; every instance opens its own resource stream for its bitmap.
         /// </summary>
-        private Bitmap myImageBMP = new Bitmap(myStream);
+        private Bitmap myImageBMP = new Bitmap(myAssembly.GetManifestResourceStream("Plugin_V202.Resources.EntreeV2.png"));
         /// <summary>
         /// Thirty configuration slots; the setter below replaces the whole array, so a host may
         /// hand back an array of a different length.
