@@ -437,9 +437,8 @@ namespace Plugin_V202
             numericUpDown_Com.Enabled = false;
             progressBar2.Maximum = NbMaxData + 300;
 
-            // The port is opened even when PortComG is null; only the capture itself depends on
-            // it.
-            if (!SPTest.IsOpen)
+            // With no port chosen nothing is opened, so the controls below are enabled again.
+            if (!SPTest.IsOpen && PortComG != null)
             {
                 SPTest.Open();
             }
@@ -482,6 +481,9 @@ namespace Plugin_V202
                 SPTest.Close();
             }
             catch { }
+            numUp_Duree.Enabled = true;
+            numericUpDown_Com.Enabled = true;
+            flagCom = false;
             button_CourbeTrace.Enabled = true;
             button_LoadPro.Enabled = LoadPosible;
 
