@@ -402,6 +402,7 @@ namespace Plugin_C101 {
 						Thread.Sleep(50);
 						SPTest.Close();
 					} catch {
+						try { SPTest.Close(); } catch { }
 						this.control_MoES1.textBox_EtatConn.BackColor = Color.Red;
 						flagCom = true;
 						DialogResult InfoDiagSMC

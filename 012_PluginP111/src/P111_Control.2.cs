@@ -498,6 +498,7 @@ namespace Plugin_P111
                         }
                         catch
                         {
+                            try { SPTest.Close(); } catch { }
                             control_MoES1.textBox_EtatConn.BackColor = Color.Red;
                             flagCom = true;
                             DialogResult dialogResult = MessageBox.Show(" Moteur non détecté .", " Connexion Moteur ", MessageBoxButtons.RetryCancel, MessageBoxIcon.Question);

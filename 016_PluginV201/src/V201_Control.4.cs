@@ -68,6 +68,7 @@ namespace Plugin_V201
                     }
                     catch
                     {
+                        try { SPTest.Close(); } catch { }
                         control_MoES1.textBox_EtatConn.BackColor = Color.Red;
                         flagCom = true;
 

@@ -657,6 +657,7 @@ namespace Plugin_V202
                     }
                     catch
                     {
+                        try { SPTest.Close(); } catch { }
                         control_MoES1.textBox_EtatConn.BackColor = Color.Red;
                         flagCom = true;
 
