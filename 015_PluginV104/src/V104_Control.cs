@@ -96,13 +96,13 @@ namespace Plugin_V104
                    control_MoES1.textBox_EtatConn.BackColor = Color.Red;
                    if (flagCom == false)
                    {
-
+                       // As in the catch above, flagCom is raised before the modal dialog.
+                       flagCom = true;
                        DialogResult ResUSBDetec = MessageBox.Show(" Moteur non détecté .", " Connexion Moteur ", MessageBoxButtons.RetryCancel, MessageBoxIcon.Question);
 
 
                        // Same gating as in the catch above; here Retry does not restart timer1, it
                        // relies on the timer still running.
-                       flagCom = true;
                        if (ResUSBDetec == DialogResult.Retry)
                        {
                            flagCom = false;
