@@ -292,7 +292,7 @@ namespace AllDictionaryBoiteBouton
             MyDataValue_Tab[0] = (byte)(0);
             MyDataValue_Tab[1] = (byte)(0);
             MyDataValue_Tab[2] = (byte)(0);
-            MyDataValue_Tab[3] = (byte)(0);
+            MyDataValue_Tab[3] = (byte)(2);
             // Mise a jour du parametre
             MyDataValue_U16 = 2;
             MyDataValue_Int = 1;

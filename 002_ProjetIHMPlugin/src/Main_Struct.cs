@@ -958,7 +958,7 @@ namespace Projet_IHM_Plugin
             }
             try
             {
-                ProcessStartInfo startInfo = new ProcessStartInfo(PdfFileName, "");
+                ProcessStartInfo startInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, PdfFileName), "");
                 Process.Start(startInfo);
             }
             catch

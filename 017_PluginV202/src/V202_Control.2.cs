@@ -71,6 +71,7 @@ namespace Plugin_V202
             if (FConnexion.Version_Firmware == "NON")
             {
                 MessageBox.Show("Vous ne pouvez utiliser ce programme avec ce moteur, contactez un revendeur pour mettre à jour votre moteur.");
+                button_Stop.Enabled = true;
                 flagCom = false;
                 return;
             }
