@@ -131,7 +131,8 @@ namespace Plugin_C101 {
 			// The extra 300 leaves room because j can step past NbMaxData on its last increment.
 			this.progressBar2.Maximum = NbMaxData + 300;
 
-			if (!SPTest.IsOpen)
+			// With no port chosen nothing is opened, so the controls below are enabled again.
+			if (!SPTest.IsOpen && PortComG != null)
 				SPTest.Open();
 
 			if (PortComG != null) {
@@ -169,6 +170,9 @@ namespace Plugin_C101 {
 			} catch {
 			}
 
+			this.numUp_Duree.Enabled = true;
+			this.numericUpDown_Com.Enabled = true;
+			flagCom = false;
 			button_CourbeTrace.Enabled = true;
 			button_LoadPro.Enabled = true;
 

@@ -127,6 +127,9 @@ namespace Plugin_P101
                 SPTest.Close();
             }
             catch { }
+            numUp_Duree.Enabled = true;
+            numericUpDown_Com.Enabled = true;
+            flagCom = false;
             button_CourbeTrace.Enabled = true;
             button_LoadPro.Enabled = true;
             int TimeWriteRead2 = Environment.TickCount;
