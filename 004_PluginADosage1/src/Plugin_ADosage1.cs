@@ -37,7 +37,7 @@ namespace Plugin_ADosage1
 		/// GDI+ keeps reading from the source stream for the Bitmap's whole life, so myStream must
 		/// stay open as long as this image is used.
 		/// </summary>
-		private Bitmap myImageBMP = new Bitmap(myStream);
+		private Bitmap myImageBMP = new Bitmap(mySharedBMP);
 		private object[] myTabObjectConfig = new object[30];
 		private object[,] myListObjectPlugin = new object[60, 6];
 		/// <summary>
@@ -53,6 +53,7 @@ namespace Plugin_ADosage1
 		/// when the plugin is created.
 		/// </summary>
 		private static Stream myStream = myAssembly.GetManifestResourceStream("Plugin_ADosage1.Resources.Dosage.png");
+		private static Bitmap mySharedBMP = new Bitmap(myStream);
 		
 		public Plugin_ADosage1 ()
 		{

@@ -46,7 +46,8 @@ namespace Plugin_AVanne1
 	    /// GDI+ needs the source stream to stay open for the bitmap's lifetime, so myStream is not
 	    /// closed here.
 	    /// </summary>
-	    Bitmap myImageBMP = new Bitmap(myStream); //Image
+	    static Bitmap mySharedBMP = new Bitmap(myStream);
+	    Bitmap myImageBMP = new Bitmap(mySharedBMP); //Image
 
 		//use for mapping in EEPROM
         Object[] myTabObjectConfig = new object[30];

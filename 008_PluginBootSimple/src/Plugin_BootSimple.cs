@@ -36,7 +36,8 @@ namespace Plugin_BootSimple
         private string NameChildButton_SP = "";
         private string NameChildButton_AR = "";
         private bool MadeChildButton = false;
-        private Bitmap myImageBMP = new Bitmap(myStream);
+        private static Bitmap mySharedBMP = new Bitmap(myStream);
+        private Bitmap myImageBMP = new Bitmap(mySharedBMP);
 		/// <summary>
 		/// Exposed and replaced by reference through TabObjectConfig, so the host and this plug-in
 		/// share one array. A replacement need not have 30 slots.

@@ -65,7 +65,8 @@ namespace Plugin_P101
         /// Depends on myStream being set first, which static-before-instance initialization
         /// ensures.
         /// </summary>
-        private Bitmap myImageBMP = new Bitmap(myStream);
+        private static Bitmap mySharedBMP = new Bitmap(myStream);
+        private Bitmap myImageBMP = new Bitmap(mySharedBMP);
         /// <summary>
         /// Sized for 30 entries, but the setter can replace it with an array of any length, or with
         /// null.

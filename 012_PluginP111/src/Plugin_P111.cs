@@ -103,7 +103,8 @@ namespace Plugin_P111
 		private System.Windows.Forms.UserControl myMainInterface = new P111_Control();
 
 		// Programme Image by Default Use it if nothing else, else change it by calling myImage yourself
-		private System.Drawing.Bitmap myImageBMP = new System.Drawing.Bitmap(myStream);
+		private static System.Drawing.Bitmap mySharedBMP = new System.Drawing.Bitmap(myStream);
+		private System.Drawing.Bitmap myImageBMP = new System.Drawing.Bitmap(mySharedBMP);
 
 		#region "Interface Function”  pour initialiser - pour fermer"
 

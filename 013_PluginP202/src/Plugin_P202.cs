@@ -78,7 +78,8 @@ namespace Plugin_P202
         /// GDI+ needs the source stream to stay open for the lifetime of a Bitmap built from it, so
         /// myStream is never closed here.
         /// </summary>
-        private Bitmap  myImageBMP = new Bitmap(myStream);
+        private static Bitmap  mySharedBMP = new Bitmap(myStream);
+        private Bitmap  myImageBMP = new Bitmap(mySharedBMP);
         /// <summary>
         /// Fixed size of 30, so an index of 30 or more throws IndexOutOfRangeException.
         /// </summary>

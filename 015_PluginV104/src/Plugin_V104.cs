@@ -53,7 +53,8 @@ namespace Plugin_V104
 			/// A Bitmap built from a stream needs that stream to stay open for the image's whole
 			/// lifetime.
 			/// </summary>
-			Bitmap myImageBMP = new Bitmap(myStream);
+			static Bitmap mySharedBMP = new Bitmap(myStream);
+			Bitmap myImageBMP = new Bitmap(mySharedBMP);
 			/// <summary>
 			/// The configuration table holds 30 slots and the plug-in object list is 60 rows by 6
 			/// columns; both are fixed at construction and can be replaced wholesale through their
