@@ -338,10 +338,12 @@ namespace Plugin_C101 {
 					// Read may return fewer bytes than TailleGet, and the rest of GetTab stays
 					// zero.
 					Thread.Sleep((int)this.numericUpDown_Com.Value);
+					SPTest.ReadTimeout = 5 * (int)this.numericUpDown_Com.Value;
 					SPTest.Read(GetTab, 0, TailleGet);
 				} else if (SPTestDico.IsOpen) {
 					SPTestDico.Write(SendTab, 0, TailleSend);
 					Thread.Sleep((int)this.numericUpDown_Com.Value);
+					SPTestDico.ReadTimeout = 5 * (int)this.numericUpDown_Com.Value;
 					SPTestDico.Read(GetTab, 0, TailleGet);
 				}
 			} catch {
@@ -695,6 +697,7 @@ namespace Plugin_C101 {
 			try {
 				SPTestDico.Write(DataValue, 0, TailleSend);
 				Thread.Sleep(6 * (int)this.numericUpDown_Com.Value);
+				SPTestDico.ReadTimeout = 6 * (int)this.numericUpDown_Com.Value;
 				SPTestDico.Read(GetTab, 0, TailleGet);
 			} catch {
 				flagCom = true;

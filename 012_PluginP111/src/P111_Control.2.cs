@@ -351,6 +351,7 @@ namespace Plugin_P111
                 // get a longer reply window. On any exception both flagCom and ErrorLoad are set
                 // and no message is shown.
                 System.Threading.Thread.Sleep(6 * (int)numericUpDown_Com.Value);
+                SPTestDico.ReadTimeout = 6 * (int)numericUpDown_Com.Value;
                 SPTestDico.Read(DataGet, 0, TailleGet);
             }
             catch
@@ -435,6 +436,7 @@ namespace Plugin_P111
                     // and the rest of DataGet then stays zero.
                     System.Threading.Thread.Sleep((int)numericUpDown_Com.Value);
                     // Réception de la réponse
+                    SPTest.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
                     SPTest.Read(DataGet, 0, TailleGet);
                 }
                 else if (SPTestDico.IsOpen)
@@ -443,6 +445,7 @@ namespace Plugin_P111
                     SPTestDico.Write(SendBuf, 0, TailleSend);
                     System.Threading.Thread.Sleep((int)numericUpDown_Com.Value);
                     // Réception de la réponse
+                    SPTestDico.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
                     SPTestDico.Read(DataGet, 0, TailleGet);
                 }
             }

@@ -171,12 +171,14 @@ namespace Plugin_P202
                     System.Threading.Thread.Sleep((int)numericUpDown_Com.Value);
                     // Read may return fewer than TailleGet bytes, and the count is not checked.
                     // Any byte not received stays 0 in the returned array.
+                    SPTest.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
                     SPTest.Read(Get_tmp0, 0, TailleGet);
                 }
                 else if (SPTestDico.IsOpen)
                 {
                     SPTestDico.Write(Send_tmp0, 0, TailleSend);
                     System.Threading.Thread.Sleep((int)numericUpDown_Com.Value);
+                    SPTestDico.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
                     SPTestDico.Read(Get_tmp0, 0, TailleGet);
                 }
             }

@@ -394,6 +394,7 @@ namespace Plugin_P202
 
                 // Read may return fewer bytes than asked. The count is not kept, so the unread
                 // tail stays zero.
+                this.SPTestDico.ReadTimeout = 6 * (Int32)numericUpDown_Com.Value;
                 this.SPTestDico.Read(loc_DataReceived, 0, TailleGet);
             }
             catch

@@ -281,6 +281,7 @@ namespace Plugin_V104
                 {
                     SPTest.Write(SendTab, 0, TailleSend);
                     Thread.Sleep((int)this.numericUpDown_Com.Value);
+                    SPTest.ReadTimeout = 5 * (int)this.numericUpDown_Com.Value;
                     SPTest.Read(GetTab, 0, TailleGet);
                 }
             }

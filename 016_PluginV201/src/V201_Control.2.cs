@@ -663,12 +663,14 @@ namespace Plugin_V201
 			            // comes from the UI, so a value that is too short yields a partial or
 			            // zero-filled reply.
 			            Thread.Sleep((int)numericUpDown_Com.Value);
+									            SPTest.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
 									            SPTest.Read(TabGet,0,TailleGet);                    
 		        	}
 		        	else if	(SPTestDico.IsOpen)
 					{
 			            SPTestDico.Write(TabSend,0,TailleSend);
 			            Thread.Sleep((int)numericUpDown_Com.Value);
+									            SPTestDico.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
 									            SPTestDico.Read(TabGet,0,TailleGet);                    
 		        	}
 		      	}           

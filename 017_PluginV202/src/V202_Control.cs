@@ -432,6 +432,7 @@ namespace Plugin_V202
                     // stay 0.
                     Thread.Sleep((int)numericUpDown_Com.Value);
 
+                    SPTest.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
                     SPTest.Read(Dataget, 0, TailleGet);   // Reception d'une trame // On ecrit dans le tableau Dataget à partir de 0 sur TailleGetoctets  
                                                            // Lecture de la réponse
                 }
@@ -439,6 +440,7 @@ namespace Plugin_V202
                 {
                     SPTestDico.Write(Datasend, 0, TailleSend); // envoi d'une trame // On ecrit le tableau Datasend en partant de 0 sur 10 octets 
                     Thread.Sleep((int)numericUpDown_Com.Value);
+                    SPTestDico.ReadTimeout = 5 * (int)numericUpDown_Com.Value;
                     SPTestDico.Read(Dataget, 0, TailleGet);   // Reception d'une trame // On ecrit dans le tableau Dataget à partir de 0 sur TailleGetoctets  
                                                            // Lecture de la réponse
                 }
