@@ -238,6 +238,12 @@ namespace Tests
                 Assert.Equal("100", F<TextBox>(mo, "textBox_CoupleInst").Text);
                 Assert.Equal("30", F<TextBox>(mo, "textBox_temp").Text);
                 Assert.Equal("500", mo.textBox_IN6Value.Text);
+                // the motor stops answering: the poll gives up and asks, the window does not freeze
+                motor.Pause(8000);
+                System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+                List<string> boxes = Dialogs.Answer(() => Repo.Pump(1500));
+                Assert.True(watch.ElapsedMilliseconds < 5000, watch.ElapsedMilliseconds + " ms");
+                Assert.Contains(" Moteur non détecté .", boxes);
             }
         }
 

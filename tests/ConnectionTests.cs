@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -140,6 +141,27 @@ namespace Tests
             Assert.Null(main.myCom);
             Assert.Equal(0, raised);
             main.Dispose();
+        }
+
+        [Fact]
+        public void AMotorThatStopsAnsweringFreezesNeitherConnectionNorInformation()
+        {
+            using (MotorStandIn motor = new MotorStandIn())
+            {
+                Main_Struct main = NewMain();
+                // the motor answers the detection, then goes silent before its identity is read
+                FConnexion.RecupInfo += delegate { motor.Pause(10000); };
+                Stopwatch watch = Stopwatch.StartNew();
+                Menu(main, "connexionToolStripMenuItem_Click", f => Call(f, "button_AutoDetect_Click"));
+                Assert.True(watch.ElapsedMilliseconds < 6000, watch.ElapsedMilliseconds + " ms");
+                Assert.Equal("00000000", FConnexion.Name_Motor);
+                watch.Restart();
+                string reference = null;
+                Menu(main, "toolStripMenuItem1_Click", f => reference = Field<TextBox>(f, "textBox_refmoteur").Text);
+                Assert.True(watch.ElapsedMilliseconds < 3000, watch.ElapsedMilliseconds + " ms");
+                Assert.Equal("00000000", reference);
+                main.Dispose();
+            }
         }
 
         [Fact]

@@ -224,6 +224,22 @@ namespace Tests
         }
 
         [Fact]
+        public void FirmwareRefusedLeavesTheStopUsable()
+        {
+            FConnexion.Version_Firmware = "NON";
+            try
+            {
+                using (Page p = new Page(null))
+                {
+                    List<string> boxes = Dialogs.Answer(() => Call(p.P, "button_LoadPro_Click"));
+                    Assert.StartsWith("Vous ne pouvez utiliser ce programme", boxes.Last());
+                    Assert.True(p.C<Button>("button_Stop").Enabled);
+                }
+            }
+            finally { FConnexion.Version_Firmware = "OUI"; }
+        }
+
+        [Fact]
         public void MonitoringShowsTheP200StatusFrame()
         {
             using (MotorStandIn motor = new MotorStandIn("20-23/04=000001F4", "20-23/05=00000064", "21-80/01=000003E8"))

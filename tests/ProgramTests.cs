@@ -58,7 +58,8 @@ namespace Tests
         [Fact]
         public void ProgramStartsWithSplashThenMainWindow()
         {
-            ProcessStartInfo psi = new ProcessStartInfo("mono", "Projet_IHM_Plugin.exe") { WorkingDirectory = Repo.Out, UseShellExecute = false };
+            // started from another folder than its own, as a shortcut may do
+            ProcessStartInfo psi = new ProcessStartInfo("mono", Path.Combine(Repo.Out, "Projet_IHM_Plugin.exe")) { WorkingDirectory = Path.GetTempPath(), UseShellExecute = false };
             Process p = Process.Start(psi);
             try
             {

@@ -82,6 +82,15 @@ namespace Tests
             return File.ReadAllLines(log);
         }
 
+        /// <summary>
+        /// The motor goes silent: the stand-in is stopped and answers again after the given time.
+        /// </summary>
+        public void Pause(int resumeAfterMs)
+        {
+            Process.Start("kill", "-STOP " + proc.Id).WaitForExit();
+            new Thread(() => { Thread.Sleep(resumeAfterMs); Process.Start("kill", "-CONT " + proc.Id); }) { IsBackground = true }.Start();
+        }
+
         public void Dispose()
         {
             try { proc.Kill(); proc.WaitForExit(); } catch { }

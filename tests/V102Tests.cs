@@ -250,6 +250,7 @@ namespace Tests
                 Assert.Empty(boxes);
                 Assert.False(F<Button>(page, "button_SaveData").Enabled);
                 Assert.True(F<Button>(page, "button_CourbeTrace").Enabled);
+                Assert.True(F<NumericUpDown>(page, "numUp_Duree").Enabled);
             }
             // a port that cannot be opened: the capture runs on zeros, the stop only warns
             using (Main_Struct main = SpeedPages.Open("EV102_plugin", MotorStandIn.Link, out page))

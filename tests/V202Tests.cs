@@ -424,6 +424,10 @@ namespace Tests
             messages = Dialogs.Answer(() => F<Button>(page, "button_LoadPro").PerformClick());
             Assert.Equal(new[] { "You need to connect your motor." }, messages);
             Assert.Equal(0, F<ProgressBar>(page, "progressBar1").Value);
+            // a capture has nothing to record; duration and period can be changed again
+            Call(page, "button_CourbeTrace_Click", null, EventArgs.Empty);
+            Assert.True(F<NumericUpDown>(page, "numUp_Duree").Enabled);
+            Assert.False(F<bool>(page, "flagCom"));
         }
 
         [Fact]
@@ -438,6 +442,7 @@ namespace Tests
                 Assert.False(F<Button>(page, "button_LoadPro").Enabled);
                 List<string> messages = Dialogs.Answer(() => Call(page, "button_LoadPro_Click", null, EventArgs.Empty));
                 Assert.StartsWith("Vous ne pouvez utiliser ce programme", messages.Single());
+                Assert.True(F<Button>(page, "button_Stop").Enabled);
                 Assert.DoesNotContain(motor.Frames(), l => l.StartsWith("43 ") || l.StartsWith("60 "));
                 Assert.False(File.Exists("Dico_SS.xml"));
             }
