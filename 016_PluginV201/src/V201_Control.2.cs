@@ -574,8 +574,8 @@ namespace Plugin_V201
 			byte[] DataValue = new byte[4];
 			byte[] ValuePDO = new byte[10];
 			byte[] _TabDataByte2 = new byte[4];
-			Int16 MyTorque= 0;
 			Int16 MySpeedMotor= 0;
+			Int16 MyTorque= 0;
 			Int32 MyPositionMoto = 0;
 			Int32 MyPosition = 0;
 			
@@ -590,7 +590,7 @@ namespace Plugin_V201
 			// The same big-endian-to-little-endian byte reversal as in Get_PDO0 applies here.
 			_TabDataByte2[0] = ValuePDO[16];
 			_TabDataByte2[1] = ValuePDO[15];
-			MySpeedMotor =  BitConverter.ToInt16(_TabDataByte2,0);
+			MyTorque =  BitConverter.ToInt16(_TabDataByte2,0);
 			_TabDataByte2[0] = ValuePDO[14];
 			_TabDataByte2[1] = ValuePDO[13];
 			_TabDataByte2[2] = ValuePDO[12];
@@ -603,17 +603,17 @@ namespace Plugin_V201
 			MyPosition = BitConverter.ToInt32(_TabDataByte2,0);
 			_TabDataByte2[0] = ValuePDO[6];
 			_TabDataByte2[1] = ValuePDO[5];
-			MyTorque = BitConverter.ToInt16(_TabDataByte2,0);
+			MySpeedMotor = BitConverter.ToInt16(_TabDataByte2,0);
 			_TabDataByte2[0] = ValuePDO[4];
 			_TabDataByte2[1] = ValuePDO[3];
 			BitConverter.ToInt16(_TabDataByte2,0);
 
-			// Row order is fixed: 0 = motor speed, 1 = position, 2 = motor position, 3 = torque.
+			// Row order is fixed: 0 = torque, 1 = position, 2 = motor position, 3 = motor speed.
 			// CreerGraphique reads the rows by index, so the two must change together.
-			MyDoubleTab[0,mcpt] = MySpeedMotor;
+			MyDoubleTab[0,mcpt] = MyTorque;
 			MyDoubleTab[1,mcpt] = MyPosition;
 			MyDoubleTab[2,mcpt] = MyPositionMoto;
-			MyDoubleTab[3,mcpt] = MyTorque;
+			MyDoubleTab[3,mcpt] = MySpeedMotor;
 		}
 		
 		/// <summary>
@@ -716,16 +716,16 @@ namespace Plugin_V201
             for ( int cpt = 0; cpt < NbMaxData; cpt++ )
             {
             	
-                Double axis_mycpt = (double) MyDoubleTab[0,cpt];
-                Double axis_temperature = (double) MyDoubleTab[1,cpt];
-                Double axis_humidity = (double) MyDoubleTab[2,cpt];
-                Double axis_wetbulb = (double) MyDoubleTab[3,cpt];
+                Double axis_torque = (double) MyDoubleTab[0,cpt];
+                Double axis_positionSetPoint = (double) MyDoubleTab[1,cpt];
+                Double axis_position = (double) MyDoubleTab[2,cpt];
+                Double axis_speed = (double) MyDoubleTab[3,cpt];
                 
                 // On add the data for the X and y axes
-                list1.Add(x[cpt], axis_mycpt);
-                list2.Add(x[cpt], axis_temperature);
-                list3.Add(x[cpt], axis_humidity);
-                list4.Add(x[cpt], axis_wetbulb);
+                list1.Add(x[cpt], axis_torque);
+                list2.Add(x[cpt], axis_positionSetPoint);
+                list3.Add(x[cpt], axis_position);
+                list4.Add(x[cpt], axis_speed);
             }
             LineItem MyCurve1 = null ;
             LineItem MyCurve2 = null ;
