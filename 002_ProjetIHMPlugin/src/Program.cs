@@ -12,7 +12,7 @@ namespace Projet_IHM_Plugin
     /// </summary>
     static class Program
     {
-		static Process notepad = null;
+		static Process splash = null;
         /// <summary>
         /// Main application point of entry.
         /// </summary>
@@ -24,9 +24,9 @@ namespace Projet_IHM_Plugin
             Application.SetCompatibleTextRenderingDefault(false);
             // Started before plugin loading and killed right after, so it only runs during the
             // scan. The executable is resolved against the install folder.
-            notepad = Process.Start(System.IO.Path.Combine(Application.StartupPath, "FProgv2.exe"));
+            splash = Process.Start(System.IO.Path.Combine(Application.StartupPath, "FProgv2.exe"));
             RechargePlugAppli();
-            notepad.Kill();
+            splash.Kill();
             Main_Struct f1 = new Main_Struct(true, MyObjet);
             f1.BringToFront();
             Application.Run(f1);
