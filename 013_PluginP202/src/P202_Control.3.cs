@@ -505,10 +505,10 @@ namespace Plugin_P202
             for (int i = 0; i < NbMaxData; i++)
             {
 
-                y1 = (double)MyDoubleTab[0, i];//Couple
-                y2 = (double)MyDoubleTab[1, i];//Position and Position Consigne
-                y3 = (double)MyDoubleTab[2, i];//Position
-                y4 = (double)MyDoubleTab[3, i];//Position vitesse
+                y1 = MyDoubleTab[0, i];//Couple
+                y2 = MyDoubleTab[1, i];//Position and Position Consigne
+                y3 = MyDoubleTab[2, i];//Position
+                y4 = MyDoubleTab[3, i];//Position vitesse
 
                 ListCouple.Add(x[i], y1);
                 listConP.Add(x[i], y2);

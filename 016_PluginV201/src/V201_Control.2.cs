@@ -716,10 +716,10 @@ namespace Plugin_V201
             for ( int cpt = 0; cpt < NbMaxData; cpt++ )
             {
             	
-                Double axis_torque = (double) MyDoubleTab[0,cpt];
-                Double axis_positionSetPoint = (double) MyDoubleTab[1,cpt];
-                Double axis_position = (double) MyDoubleTab[2,cpt];
-                Double axis_speed = (double) MyDoubleTab[3,cpt];
+                Double axis_torque = MyDoubleTab[0,cpt];
+                Double axis_positionSetPoint = MyDoubleTab[1,cpt];
+                Double axis_position = MyDoubleTab[2,cpt];
+                Double axis_speed = MyDoubleTab[3,cpt];
                 
                 // On add the data for the X and y axes
                 list1.Add(x[cpt], axis_torque);
