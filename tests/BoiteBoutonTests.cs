@@ -17,7 +17,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace Tests
 {
     /// <summary>
-    /// 002: the button box (menu "Boîte à bouton" -> BoiteBouton) in each mode the motor stand-in is
+    /// Projet_IHM_Plugin: the button box (menu "Boîte à bouton" -> BoiteBouton) in each mode the motor stand-in is
     /// set to. The box's timer is stopped once it has opened: the tests run its ticks themselves.
     /// </summary>
     public class BoiteBoutonTests : IDisposable

@@ -10,8 +10,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 008: the bootloader page, opened from the main window's menu, sends a firmware file to the
-    /// motor stand-in. 005: the resources library's bitmaps load.
+    /// Plugin_BootSimple: the bootloader page, opened from the main window's menu, sends a firmware file to the
+    /// motor stand-in. Plugin_ATapis3: the resources library's bitmaps load.
     /// </summary>
     public class BootloaderTests
     {

@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 009: the C101 torque page, opened in the main window as the home page opens it, against the
+    /// Plugin_C101: the C101 torque page, opened in the main window as the home page opens it, against the
     /// motor stand-in.
     /// </summary>
     public class C101Tests : IDisposable

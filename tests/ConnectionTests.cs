@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002: motor connection (menu "Connexion Moteur" -> FConnexion), motor information
+    /// Projet_IHM_Plugin: motor connection (menu "Connexion Moteur" -> FConnexion), motor information
     /// (menu "Informations Moteur" -> FInfoMoteur) and the hardware version, against the motor stand-in.
     /// </summary>
     public class ConnectionTests

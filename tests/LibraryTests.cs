@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 001: parameter sets, their frames and their XML form.
+    /// AllDictionaryBoiteBouton: parameter sets, their frames and their XML form.
     /// </summary>
     public class LibraryTests
     {

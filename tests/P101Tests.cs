@@ -16,8 +16,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 011: the P101 positioning page in the main window, against the motor stand-in; with it the
-    /// I/O configuration box (003) it fills and the picture slide (Transitions stand-in).
+    /// Plugin_P101: the P101 positioning page in the main window, against the motor stand-in; with it the
+    /// I/O configuration box (Monitoring_ES) it fills and the picture slide (Transitions stand-in).
     /// </summary>
     public class P101Tests : IDisposable
     {

@@ -18,7 +18,7 @@ using ZedGraphControl = ZedGraph.ZedGraphControl;
 namespace Tests
 {
     /// <summary>
-    /// 012: the P111 positioning page (30-row table) in the main window, against the motor stand-in.
+    /// Plugin_P111: the P111 positioning page (30-row table) in the main window, against the motor stand-in.
     /// </summary>
     public class P111Tests : IDisposable
     {

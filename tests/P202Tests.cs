@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 013: the P202 positioning page, opened in the main window as the home page does, against
+    /// Plugin_P202: the P202 positioning page, opened in the main window as the home page does, against
     /// the motor stand-in.
     /// </summary>
     public class P202Tests

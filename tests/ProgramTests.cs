@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 002/010: start, home page, help texts, language, navigation, About and compatibility windows.
+    /// Projet_IHM_Plugin/Plugin_Main: start, home page, help texts, language, navigation, About and compatibility windows.
     /// </summary>
     public class ProgramTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 004/006/007: the valve and dosing pages open from the home page, load, save and send.
+    /// Plugin_ADosage1/Plugin_AVanne0/Plugin_AVanne1: the valve and dosing pages open from the home page, load, save and send.
     /// </summary>
     public class SmallPluginTests
     {

@@ -61,7 +61,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// 014: the V102 speed page against the motor stand-in.
+    /// Plugin_V102: the V102 speed page against the motor stand-in.
     /// </summary>
     public class V102Tests
     {

@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 015: the V104 speed page against the motor stand-in.
+    /// Plugin_V104: the V104 speed page against the motor stand-in.
     /// </summary>
     public class V104Tests
     {

@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 016: the V201 speed-mode page (plug-in EV201_plugin, folder NVitesse_V200) against the
+    /// Plugin_V201: the V201 speed-mode page (plug-in EV201_plugin, folder NVitesse_V200) against the
     /// motor stand-in.
     /// </summary>
     public class V201Tests : IDisposable

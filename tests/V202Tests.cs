@@ -16,7 +16,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// 017: the V202 page (plug-in EV202_plugin, folder NVitesse_V200) against the motor stand-in.
+    /// Plugin_V202: the V202 page (plug-in EV202_plugin, folder NVitesse_V200) against the motor stand-in.
     /// </summary>
     public class V202Tests : IDisposable
     {
