@@ -11,11 +11,12 @@ namespace Plugin_V201
 	{	
 		static Assembly myAssembly = Assembly.GetExecutingAssembly();
 		/// <summary>
-		/// The stream is opened once per process; each instance's icon opens its own. The name must
-		/// match the embedded resource path exactly, or it comes back null and constructing the
-		/// Bitmap throws.
+		/// The stream is opened once per process and read once into the shared bitmap that each
+		/// instance's icon copies. The name must match the embedded resource path exactly, or it
+		/// comes back null and constructing the Bitmap throws.
 		/// </summary>
 		static Stream myStream = myAssembly.GetManifestResourceStream("Plugin_V201.Resources.V201_imgv3.png");
+		static Bitmap mySharedBMP = new Bitmap(myStream);
 		
 		#region variable
 			/// <summary>
@@ -53,7 +54,7 @@ namespace Plugin_V201
 			/// A Bitmap built from a stream needs that stream to stay open for the image's whole
 			/// lifetime.
 			/// </summary>
-			Bitmap myImageBMP = new Bitmap(myAssembly.GetManifestResourceStream("Plugin_V201.Resources.V201_imgv3.png"));
+			Bitmap myImageBMP = new Bitmap(mySharedBMP);
 			/// <summary>
 			/// The configuration table holds 30 slots and the plug-in object list is 60 rows by 6
 			/// columns; both are fixed at construction and can be replaced wholesale through their

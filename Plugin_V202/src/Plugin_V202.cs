@@ -21,6 +21,7 @@ namespace Plugin_V202
         /// the class is created.
         /// </summary>
         private static Stream myStream = myAssembly.GetManifestResourceStream("Plugin_V202.Resources.EntreeV2.png");
+        private static Bitmap mySharedBMP = new Bitmap(myStream);
         private bool MadePrentTree = false;
         private IPluginHost myHost = null;
         private TypeDLL myTypeFile = TypeDLL.CommunicationUSB;
@@ -55,10 +56,10 @@ namespace Plugin_V202
         private string DescriptionChild_AR = "";
 
         /// <summary>
-        /// Instance initialisers run after the static fields above, so myAssembly is already set
-        /// here; every instance opens its own resource stream for its bitmap.
+        /// Instance initialisers run after the static fields above, so mySharedBMP is already set
+        /// here; every instance copies it into its own bitmap.
         /// </summary>
-        private Bitmap myImageBMP = new Bitmap(myAssembly.GetManifestResourceStream("Plugin_V202.Resources.EntreeV2.png"));
+        private Bitmap myImageBMP = new Bitmap(mySharedBMP);
         /// <summary>
         /// Thirty configuration slots; the setter below replaces the whole array, so a host may
         /// hand back an array of a different length.
