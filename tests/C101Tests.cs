@@ -403,6 +403,10 @@ namespace Tests
             F<TabControl>(page, "tabControl1").SelectedIndex = 2;
             F<RadioButton>(page, "radio_Type10").PerformClick();
             Assert.True(F<Panel>(page, "panel_T10").Enabled);
+            // a capture cannot open the port either: nothing is raised and duration and period come back
+            Call(page, "button_CourbeTrace_Click", null, EventArgs.Empty);
+            Assert.True(F<NumericUpDown>(page, "numUp_Duree").Enabled && F<NumericUpDown>(page, "numericUpDown_Com").Enabled);
+            Assert.False(F<bool>(page, "flagCom"));
         }
 
         [Fact]

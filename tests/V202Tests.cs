@@ -428,6 +428,13 @@ namespace Tests
             Call(page, "button_CourbeTrace_Click", null, EventArgs.Empty);
             Assert.True(F<NumericUpDown>(page, "numUp_Duree").Enabled);
             Assert.False(F<bool>(page, "flagCom"));
+
+            // a port that is gone: the capture raises nothing and gives duration and period back too
+            form.Dispose();
+            Dialogs.Answer(() => { page = Open("/dev/ttyUSB_none"); Repo.Pump(700); });
+            Call(page, "button_CourbeTrace_Click", null, EventArgs.Empty);
+            Assert.True(F<NumericUpDown>(page, "numUp_Duree").Enabled && F<NumericUpDown>(page, "numericUpDown_Com").Enabled);
+            Assert.False(F<bool>(page, "flagCom"));
         }
 
         [Fact]

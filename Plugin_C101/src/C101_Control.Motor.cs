@@ -131,11 +131,12 @@ namespace Plugin_C101 {
 			// The extra 300 leaves room because j can step past NbMaxData on its last increment.
 			this.progressBar2.Maximum = NbMaxData + 300;
 
-			// With no port chosen nothing is opened, so the controls below are enabled again.
+			// With no port chosen, or one that cannot be opened, nothing is sampled and the
+			// controls below are enabled again.
 			if (!SPTest.IsOpen && PortComG != null)
-				SPTest.Open();
+				try { SPTest.Open(); } catch { this.control_MoES1.textBox_EtatConn.BackColor = Color.Red; }
 
-			if (PortComG != null) {
+			if (PortComG != null && SPTest.IsOpen) {
 				int		j = 0;
 				do {
 					Get_PDO1(i);

@@ -438,13 +438,14 @@ namespace Plugin_V202
             numericUpDown_Com.Enabled = false;
             progressBar2.Maximum = NbMaxData + 300;
 
-            // With no port chosen nothing is opened, so the controls below are enabled again.
+            // With no port chosen, or one that cannot be opened, nothing is sampled and the
+            // controls below are enabled again.
             if (!SPTest.IsOpen && PortComG != null)
             {
-                SPTest.Open();
+                try { SPTest.Open(); } catch { control_MoES1.textBox_EtatConn.BackColor = System.Drawing.Color.Red; }
             }
 
-            if (PortComG != null)
+            if (PortComG != null && SPTest.IsOpen)
             {
                 //xi contien l'echelle de temps
                 do
