@@ -337,5 +337,112 @@ namespace Tests
                     Assert.Equal("P101", Open(main).ModedeFonctionnement);
             }
         }
+
+        /// <summary>
+        /// Answers each "not detected" box with the given button once the stopped stand-in (process
+        /// id) is back. Its late reply to the frame that timed out is dropped, as if that frame had
+        /// never reached it.
+        /// </summary>
+        static Timer AnswerWhenBack(int id, string button, List<string> seen)
+        {
+            Timer reply = new Timer { Interval = 50 };
+            reply.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    seen.Add(F<string>(f, "msgbox_text"));
+                    Process.Start("kill", "-CONT " + id).WaitForExit();
+                    Thread.Sleep(300);
+                    Process.Start("python3", "-c \"import os, termios; termios.tcflush(os.open('" + MotorStandIn.Link + "', os.O_RDWR | os.O_NOCTTY), termios.TCIFLUSH)\"").WaitForExit();
+                    f.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+                }
+            };
+            reply.Start();
+            return reply;
+        }
+
+        [Theory]
+        [InlineData("Retry")]
+        [InlineData("Cancel")]
+        public void AMotorSilentWhenTheBoxOpensIsAskedAgainOrTheBoxIsLeft(string answer)
+        {
+            using (MotorStandIn motor = Motor("20-00/00=00000501 20-23/02=00000004 20-23/01=000186A0"))
+            using (Main_Struct main = new Main_Struct(false, null))
+            {
+                FConnexion.NamePort = MotorStandIn.Link;
+                int id = F<Process>(motor, "proc").Id;
+                Process.Start("kill", "-STOP " + id).WaitForExit();
+                List<string> seen = new List<string>();
+                using (AnswerWhenBack(id, answer, seen))
+                    Call(main, "boiteABoutonToolStripMenuItem_Click_1");
+
+                Assert.Equal(" Moteur non détecté .", seen[0]);
+                BoiteBouton box = Application.OpenForms.OfType<BoiteBouton>().SingleOrDefault();
+                if (answer == "Cancel")
+                {
+                    // the main window goes on, and the closed box's timer does not tick
+                    Assert.Null(box);
+                    BoiteBouton.Existe = false;
+                    Repo.Pump(1500);
+                    Assert.False(BoiteBouton.Existe);
+                }
+                else
+                {
+                    // the frame is sent again and its reply read: mode and bounds as with a motor that answers
+                    Assert.Single(seen);
+                    Assert.Equal(new[] { "20 20 00 00", "20 20 00 00", "20 20 23 02", "20 20 23 01" }, motor.Frames().Take(4).Select(l => l.Substring(0, 11)));
+                    Assert.Equal("P201", box.ModedeFonctionnement);
+                    Assert.Equal("0..75000", Range(F<NumericUpDown>(box, "numericUpDown5B")));
+                    box.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void RetryOnATickSendsTheSettingAgain()
+        {
+            using (MotorStandIn motor = Motor("20-00/00=00000102 20-17/00=00000010 20-18/00=00000200 20-13/00=00000FA0 20-14/00=00000064"))
+            using (Main_Struct main = new Main_Struct(false, null))
+            {
+                BoiteBouton box = Open(main);
+                int id = F<Process>(motor, "proc").Id;
+                int from = motor.Frames().Length;
+                // the motor answers the tick's poll and its input frame, then goes silent before the speed
+                new Thread(() =>
+                {
+                    while (motor.Frames().Length < from + 2)
+                        Thread.Sleep(5);
+                    Thread.Sleep(20);
+                    Process.Start("kill", "-STOP " + id).WaitForExit();
+                }) { IsBackground = true }.Start();
+                using (AnswerWhenBack(id, "Retry", new List<string>()))
+                    Call(box, "timer2_Tick");
+
+                // V102: poll, inputs, the speed twice, the ramp
+                string[] sent = Sent(motor, from);
+                Assert.Equal(5, sent.Length);
+                Assert.StartsWith("43 20 14 00", sent[2]);
+                Assert.Equal(sent[2], sent[3]);
+                box.Close();
+            }
+        }
+
+        [Fact]
+        public void AStartUpReadThatFailsIsShownAndTheBoxSendsNothing()
+        {
+            // P201 with no divisor at [20 23] sub 2
+            using (MotorStandIn motor = Motor("20-00/00=00000501 20-23/02=00000000 20-23/01=000186A0"))
+            using (Main_Struct main = new Main_Struct(false, null))
+            {
+                BoiteBouton box = null;
+                List<string> messages = Dialogs.Answer(() => box = Open(main));
+                Assert.Equal(new[] { "Attempted to divide by zero." }, messages);
+
+                int from = motor.Frames().Length;
+                Call(box, "timer2_Tick");
+                box.Close();
+                Assert.Empty(Sent(motor, from));
+            }
+        }
     }
 }

@@ -297,15 +297,22 @@ namespace Projet_IHM_Plugin
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				// A port that cannot be opened or a start-up read that fails (a zero divisor, an
+				// overflow) is shown. Clearing PortComG keeps the half-set box from sending to
+				// the motor, as after Cancel in SendGet_Dico.
+				MessageBox.Show(ex.Message, " Connexion Moteur ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				PortComG = null;
 			}
-			// Exceptions from the start-up reads are swallowed above. A failure part-way through
-			// keeps whatever fields were already set.
 			try
 			{
-				timer2.Start();
-				timer2.Enabled = true;
+				// A box that Cancel in SendGet closed during the reads is disposed: its timer stays off.
+				if (!IsDisposed)
+				{
+					timer2.Start();
+					timer2.Enabled = true;
+				}
 			}
 			catch
 			{
@@ -1324,6 +1331,7 @@ namespace Projet_IHM_Plugin
 				if (dialogResult == DialogResult.Retry)
 				{
 					flagCom = false;
+					return SendGet_Dico(DataValue, TailleSend, TailleGet);
 				}
 				else
 				{
@@ -1380,11 +1388,11 @@ namespace Projet_IHM_Plugin
 				// While flagCom is true, a timer2 tick raised during this dialog skips its sends.
 				flagCom = true;
 				DialogResult dialogResult = MessageBox.Show(" Moteur non détecté .", " Connexion Moteur ", MessageBoxButtons.RetryCancel, MessageBoxIcon.Question);
-				// Retry only clears flagCom. The frame is not sent again, and the caller still
-				// gets the zero-filled reply.
+				// Retry clears flagCom and sends the frame again, so the caller gets its reply.
 				if (dialogResult == DialogResult.Retry)
 				{
 					flagCom = false;
+					return SendGet(Entete, Index, SousIndex, DataValue, TailleSend, TailleGet);
 				}
 				else
 				{

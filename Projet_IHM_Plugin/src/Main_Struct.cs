@@ -1124,7 +1124,9 @@ namespace Projet_IHM_Plugin
         private void boiteABoutonToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             BoiteBouton MB = new BoiteBouton();
-            MB.Show();
+            // Cancel on a start-up read has already closed, and so disposed, the box.
+            if (!MB.IsDisposed)
+                MB.Show();
             PresenceBoiteBouton = true;
         }
         #endregion
